@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace JPKDll
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://jpk.mf.gov.pl/wzor/2019/09/27/09271/")]
+    public class JPKZamowienieCtrl {
+        private string liczbaZamowienField;
+        
+        private decimal wartoscZamowienField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string LiczbaZamowien {
+            get {
+                return this.liczbaZamowienField;
+            }
+            set {
+                this.liczbaZamowienField = value;
+            }
+        }
+        
+        public decimal WartoscZamowien {
+            get {
+                return this.wartoscZamowienField;
+            }
+            set {
+                this.wartoscZamowienField = value;
+            }
+        }
+    }
+}
