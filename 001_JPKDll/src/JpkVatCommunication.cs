@@ -33,6 +33,7 @@ namespace JPKDll
         public static string refnr = "";
         public static string blobname = "";
         public static string wynik = "";
+        public static string initrespons = "";
         [JsonObject(MemberSerialization.OptIn)]
         public class InitResult
         {
@@ -1453,7 +1454,7 @@ namespace JPKDll
                 if (wynik == "200")
                 {
                     Log2("Wysyłanie pliku do Azure -------");
-                    wynik = PUTData(wynik, fileName);
+                    wynik = PUTData(initrespons, fileName);
                 }
                 else
                 {
@@ -1495,6 +1496,7 @@ namespace JPKDll
                 RestRequest request = new RestRequest(Method.POST);
                 request.AddParameter("text/xml", requestXml.OuterXml, ParameterType.RequestBody);
                 IRestResponse response = client.Execute(request);
+                initrespons = response.Content;
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
                     if (response.StatusCode == HttpStatusCode.BadRequest)
