@@ -61,6 +61,7 @@ namespace JPKDll
         static private string initrespons = "";
 
         /*--------------------------------     Wygenerowanie pliku XML -------------------------------- */
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static int genJPKVAT_7M([MarshalAs(UnmanagedType.LPWStr)] string sciezka, [MarshalAs(UnmanagedType.LPWStr)] string zapis, [MarshalAs(UnmanagedType.LPWStr)] string dataod, [MarshalAs(UnmanagedType.LPWStr)] string datado, [MarshalAs(UnmanagedType.LPWStr)] string nip, [MarshalAs(UnmanagedType.LPWStr)] string imie, [MarshalAs(UnmanagedType.LPWStr)] string nazwa, [MarshalAs(UnmanagedType.LPWStr)] string dataUr, [MarshalAs(UnmanagedType.LPWStr)] string email, [MarshalAs(UnmanagedType.LPWStr)] string telefon, [MarshalAs(UnmanagedType.LPWStr)] string TypPodmiot, [MarshalAs(UnmanagedType.LPWStr)] string Cel, [MarshalAs(UnmanagedType.LPWStr)] string appname,
            [MarshalAs(UnmanagedType.LPWStr)] string kodUS, [MarshalAs(UnmanagedType.LPWStr)] string poprzednia_kwota)
@@ -1094,6 +1095,7 @@ Log2(ex.StackTrace);
         }
 
         /*--------------------------------     Wysyłka do MF     -------------------------------- */
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.BStr)]
         static public string sendPlik([MarshalAs(UnmanagedType.LPWStr)] string plik, [MarshalAs(UnmanagedType.LPWStr)] string FormCode, [MarshalAs(UnmanagedType.LPWStr)] string SysCode, [MarshalAs(UnmanagedType.LPWStr)] string SchCode, [MarshalAs(UnmanagedType.LPWStr)] string adresInit, [MarshalAs(UnmanagedType.LPWStr)] string adresFinish,
                     [MarshalAs(UnmanagedType.LPWStr)] string adresStatus, [MarshalAs(UnmanagedType.LPWStr)] string CertMF, [MarshalAs(UnmanagedType.LPWStr)] string CertUSR, [MarshalAs(UnmanagedType.LPWStr)] string pass)
@@ -1835,6 +1837,7 @@ Log2(ex.Message);
         /// A standalone form of the status query for outside callers. It sets the pl-PL culture
         /// only when the thread is not already using it.
         /// </summary>
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.BStr)]
         static private string statusUPO([MarshalAs(UnmanagedType.LPWStr)] string destinationUrl, [MarshalAs(UnmanagedType.LPWStr)] string refnr, [MarshalAs(UnmanagedType.LPWStr)] string katrob)
         {
