@@ -1004,7 +1004,7 @@ namespace JPKDll
                         Zrow.K_48Specified = false;
                         Zrow.K_49Specified = false;
                         Zrow.K_50Specified = false;
-                        if (Zrow.Box45Amount != 0 || Zrow.Box45Amount != 0)
+                        if (Zrow.Box45Amount != 0 || Zrow.Box46Amount != 0)
                         {
                             jpkZak[i] = Zrow;
                         }
