@@ -328,7 +328,7 @@ namespace JPKDll
                                     wiersz_sprzedaz.K_16 = wiersz_sprzedaz.K_16 + kwotavatsuma;
 
                                     k15 = k15 + wartobrutlocalsuma;
-                                    k14 = k14 + kwotavatsuma;
+                                    k16 = k16 + kwotavatsuma;
 
                                     wartobrutlocalsuma = 0;
                                     kwotavatsuma = 0;
@@ -521,7 +521,7 @@ Log2(ex.StackTrace);
                             symbol = ((DataRowView)sprz_nav.Current).Row["M_Symbol"].ToString();
 
                             // Each known GTU_xx symbol on a line sets the matching flag on the
-                            // whole invoice row.
+                            // whole invoice row; a line without one leaves the flags as they are.
                             switch (symbol)
                             {
                                 case "GTU_01":
@@ -577,19 +577,6 @@ Log2(ex.StackTrace);
                                     tmpwiersz.GTU_13 = 1;
                                     break;
                                 default:
-                                    tmpwiersz.GTU_01Specified = false;
-                                    tmpwiersz.GTU_02Specified = false;
-                                    tmpwiersz.GTU_03Specified = false;
-                                    tmpwiersz.GTU_04Specified = false;
-                                    tmpwiersz.GTU_05Specified = false;
-                                    tmpwiersz.GTU_06Specified = false;
-                                    tmpwiersz.GTU_07Specified = false;
-                                    tmpwiersz.GTU_08Specified = false;
-                                    tmpwiersz.GTU_09Specified = false;
-                                    tmpwiersz.GTU_10Specified = false;
-                                    tmpwiersz.GTU_11Specified = false;
-                                    tmpwiersz.GTU_12Specified = false;
-                                    tmpwiersz.GTU_13Specified = false;
                                     break;
                             }
 
@@ -610,17 +597,17 @@ Log2(ex.StackTrace);
                                 {
                                     k38p = k38p + (ilosc * cena);
                                 }
-                                if (stawkavat == 7 || stawkavat == 8)
+                                if (stawkavat == 5)
                                 {
                                     k38f = k38f + (ilosc * cena);
                                 }
-                                if (stawkavat == 5)
+                                if (stawkavat == 7 || stawkavat == 8)
                                 {
                                     k38 = k38 + (ilosc * cena);
                                 }
 
                                 // Converts using the current line's rate. For example, k38 =
-                                // 105.00 at 5% gives VAT 5.00 and net 100.00. The holders for
+                                // 108.00 at 8% gives VAT 8.00 and net 100.00. The holders for
                                 // other rates are zero, so their blocks add nothing.
                                 kwotavatsuma = Math.Round(k38 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
                                 wartobrutlocalsuma = Math.Round(k38 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
@@ -707,13 +694,12 @@ Log2(ex.StackTrace);
                         //Przenoszenie szablonu paragonu - na ostatnie miejsce
                         wiersz_sprzedaz.LpSprzedazy = m;
                         wiersze_sprzedazy[i] = wiersz_sprzedaz;
-                        // The control count includes every document slot, dropped ones too, plus
-                        // the summary row.
-                        il_wierszy_ewidencja_s = dok_nav.Count + 1;
+                        // The control count is the number of rows kept, plus the summary row.
+                        il_wierszy_ewidencja_s = dok_nav.Count - lp_par + 1;
                     }
                     else
                     {
-                        il_wierszy_ewidencja_s = dok_nav.Count;
+                        il_wierszy_ewidencja_s = dok_nav.Count - lp_par;
                     }
 
                     ewidencja_sprzedaz.SprzedazWiersz = wiersze_sprzedazy;
@@ -990,7 +976,9 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
 
                 // When the carried amount plus deductions cover the tax due, the excess goes to
                 // P_53 and P_62 and nothing is payable. For example, due 1 000 with carried 200
-                // and deductions 900 gives 100 carried forward.
+                // and deductions 900 gives 100 carried forward. Nothing is carried when tax is
+                // payable, whatever an earlier call left.
+                doodliczenia = 0;
                 if (poprzednio + odliczenia >= punkt39)
                 {
                     doodliczenia = poprzednio + odliczenia - punkt39;
