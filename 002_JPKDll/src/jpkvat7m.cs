@@ -722,8 +722,9 @@ Log2("Brak faktur sp. w zadanym okresie:" + sdataod + " : " + sdatado);
                     if (il_paragonow != 0)
                     {
                         // Without invoices, the sales record holds only the receipt summary row,
-                        // and the control count is "1".
+                        // numbered as it is beside invoices, and the control count is "1".
                         JPKEwidencjaSprzedazWiersz[] wiersze_sprzedazy = new JPKEwidencjaSprzedazWiersz[1];
+                        wiersz_sprzedaz.LpSprzedazy = m;
                         wiersze_sprzedazy[0] = wiersz_sprzedaz;
                         ewidencja_sprzedaz.SprzedazWiersz = wiersze_sprzedazy;
 
