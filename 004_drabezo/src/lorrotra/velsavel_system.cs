@@ -122,6 +122,7 @@ namespace lorrotra
             return PrintStatus(velsavel.POS_GetPrnDeviceStatus(hLocalDevice, '1', status_one, status_two));
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setCOM([MarshalAs(UnmanagedType.LPWStr)]string port, [MarshalAs(UnmanagedType.LPWStr)]string pliklogu)
         {
@@ -151,6 +152,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setLAN([MarshalAs(UnmanagedType.LPWStr)]string IP, [MarshalAs(UnmanagedType.LPWStr)]string IPPORT, [MarshalAs(UnmanagedType.LPWStr)]string pliklogu)
         {
@@ -184,6 +186,7 @@ namespace lorrotra
         /// Releases everything in reverse order of creation: device, then handle, then Winsock.
         /// Each handle is zeroed after release, so calling this twice does nothing the second time.
         /// </summary>
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         public static void closePOS()
         {
             if (hLocalDevice != IntPtr.Zero)
@@ -203,6 +206,7 @@ namespace lorrotra
             }
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setHeader([MarshalAs(UnmanagedType.LPWStr)]string HeaderSet)
         {
@@ -244,6 +248,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setFooter([MarshalAs(UnmanagedType.LPWStr)]string FooterSet)
         {
@@ -278,6 +283,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setCfgFooter([MarshalAs(UnmanagedType.LPWStr)]string cc_kasjer,[MarshalAs(UnmanagedType.LPWStr)]string cn_nrkasy,[MarshalAs(UnmanagedType.LPWStr)]string ca_zakres,
             [MarshalAs(UnmanagedType.LPWStr)]string sn,[MarshalAs(UnmanagedType.LPWStr)]string bc_ean,[MarshalAs(UnmanagedType.LPWStr)]string bb_2d,[MarshalAs(UnmanagedType.LPWStr)]string ln_info,
@@ -323,6 +329,7 @@ namespace lorrotra
         }
 
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setStVAT([MarshalAs(UnmanagedType.LPWStr)]string A,
                                     [MarshalAs(UnmanagedType.LPWStr)]string B,
@@ -371,6 +378,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint getStVAT([MarshalAs(UnmanagedType.LPWStr)]out string A,
                                     [MarshalAs(UnmanagedType.LPWStr)]out string B,
@@ -436,6 +444,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setDateTime([MarshalAs(UnmanagedType.LPWStr)]string dataczas)
         {
@@ -469,6 +478,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint getDateTime([MarshalAs(UnmanagedType.LPWStr)]out string data)
         {
@@ -516,6 +526,7 @@ namespace lorrotra
         }
 
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setPTech([MarshalAs(UnmanagedType.LPWStr)]string Tekst, [MarshalAs(UnmanagedType.LPWStr)]string dataPT)
         {
@@ -552,6 +563,7 @@ namespace lorrotra
         }
 
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint setFisk([MarshalAs(UnmanagedType.LPWStr)]string nip_ni, [MarshalAs(UnmanagedType.LPWStr)]string typ_dl, [MarshalAs(UnmanagedType.LPWStr)]string data_da,
             [MarshalAs(UnmanagedType.LPWStr)]string kod_co)
@@ -591,6 +603,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint initPar([MarshalAs(UnmanagedType.LPWStr)]string blokowy)
         {
@@ -620,6 +633,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint trnipset([MarshalAs(UnmanagedType.LPWStr)]string nip)
         {
@@ -649,6 +663,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint newPoz([MarshalAs(UnmanagedType.LPWStr)]string na_nazwa, [MarshalAs(UnmanagedType.LPWStr)]string vt_stVAT, [MarshalAs(UnmanagedType.LPWStr)]string pr_cena,
             [MarshalAs(UnmanagedType.LPWStr)]string st_str, [MarshalAs(UnmanagedType.LPWStr)]string wa_kwota,
@@ -700,6 +715,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint pokazSume()
         {
@@ -731,6 +747,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint endTr([MarshalAs(UnmanagedType.LPWStr)]string to_kwota, [MarshalAs(UnmanagedType.LPWStr)]string op_kwota, [MarshalAs(UnmanagedType.LPWStr)]string om_kwota,
             [MarshalAs(UnmanagedType.LPWStr)]string fp_kwota, [MarshalAs(UnmanagedType.LPWStr)]string re_kwota)
@@ -770,6 +787,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint endTrFv([MarshalAs(UnmanagedType.LPWStr)]string kwota)
         {
@@ -800,6 +818,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint cancelPar()
         {
@@ -826,6 +845,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
 
         public static uint openSz()
@@ -857,6 +877,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
 
         public static uint rapDobowy()
@@ -889,6 +910,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint rapOkresowy([MarshalAs(UnmanagedType.LPWStr)]string dataOd,[MarshalAs(UnmanagedType.LPWStr)]string dataDo, [MarshalAs(UnmanagedType.LPWStr)]string sumaryczny)
         {
@@ -920,6 +942,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint rapMies([MarshalAs(UnmanagedType.LPWStr)]string dataOd, [MarshalAs(UnmanagedType.LPWStr)]string sumaryczny)
         {
@@ -951,6 +974,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint rapZm([MarshalAs(UnmanagedType.LPWStr)]string nazwazm,[MarshalAs(UnmanagedType.LPWStr)]string zerujacy)
         {
@@ -980,6 +1004,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
 
         public static uint rapStKasy()
@@ -1008,6 +1033,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint rapService()
         {
@@ -1035,6 +1061,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint fvinit([MarshalAs(UnmanagedType.LPWStr)]string nrfv, [MarshalAs(UnmanagedType.LPWStr)]string nip, [MarshalAs(UnmanagedType.LPWStr)]string nazwa, [MarshalAs(UnmanagedType.LPWStr)]string termin_p,
             [MarshalAs(UnmanagedType.LPWStr)]string forma_p,[MarshalAs(UnmanagedType.LPWStr)]string nazwaimie_kl,[MarshalAs(UnmanagedType.LPWStr)]string nazwaimie_sp,[MarshalAs(UnmanagedType.LPWStr)]string l_kopii,
@@ -1076,6 +1103,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint newPozFv([MarshalAs(UnmanagedType.LPWStr)]string na_nazwa, [MarshalAs(UnmanagedType.LPWStr)]string vt_stVAT, [MarshalAs(UnmanagedType.LPWStr)]string pr_cena,
              [MarshalAs(UnmanagedType.LPWStr)]string wa_kwota, [MarshalAs(UnmanagedType.LPWStr)]string il_ilosc, [MarshalAs(UnmanagedType.LPWStr)]string op_opis, [MarshalAs(UnmanagedType.LPWStr)]string jm,
@@ -1119,6 +1147,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint trpayform([MarshalAs(UnmanagedType.LPWStr)]string ty, [MarshalAs(UnmanagedType.LPWStr)]string wa,[MarshalAs(UnmanagedType.LPWStr)]string na,  [MarshalAs(UnmanagedType.LPWStr)]string re)
         {
@@ -1152,6 +1181,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         static uint fmstart([MarshalAs(UnmanagedType.LPWStr)]string numer, [MarshalAs(UnmanagedType.LPWStr)]string fh, [MarshalAs(UnmanagedType.LPWStr)]string al)
         {
@@ -1183,6 +1213,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
 
         public static uint fmln([MarshalAs(UnmanagedType.LPWStr)]string param,[MarshalAs(UnmanagedType.LPWStr)]string numer,[MarshalAs(UnmanagedType.LPWStr)]string numerln)
@@ -1214,6 +1245,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
 
         public static uint fmend([MarshalAs(UnmanagedType.LPWStr)]string numer)
@@ -1244,6 +1276,7 @@ namespace lorrotra
             return 0;
         }
 
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint beep()
         {
@@ -1264,6 +1297,7 @@ namespace lorrotra
             return 0;
 
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
         public static uint devstat([MarshalAs(UnmanagedType.LPWStr)]out string status)
         {
@@ -1306,6 +1340,7 @@ namespace lorrotra
 
             return 0;
         }
+        [DllExport(CallingConvention = CallingConvention.Cdecl)]
         [return: MarshalAs(UnmanagedType.U4)]
 
         public static uint timesleep([MarshalAs(UnmanagedType.LPWStr)]string numer)
