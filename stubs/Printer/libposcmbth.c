@@ -224,7 +224,8 @@ static uint32_t open_transaction(int mode, FILE *p)
     printer.lines = 0;
     printer.subtotal = 0;
     printer.nip[0] = 0;
-    fprintf(p, "  %s\n", printer.header);
+    if (printer.header[0])
+        fprintf(p, "  %s\n", printer.header);
     return 0;
 }
 
@@ -263,7 +264,9 @@ static uint32_t cmd_trend(struct request *r, FILE *p)
 {
     if (!printer.lines)
         return ST_EMPTYTRANSACTION;
-    fprintf(p, "  RAZEM %.2f%s%s\n  %s\n", printer.subtotal, printer.nip[0] ? " NIP " : "", printer.nip, printer.footer);
+    fprintf(p, "  RAZEM %.2f%s%s\n", printer.subtotal, printer.nip[0] ? " NIP " : "", printer.nip);
+    if (printer.footer[0])
+        fprintf(p, "  %s\n", printer.footer);
     printer.daily += printer.subtotal;
     printer.receipts++;
     printer.mode = IDLE;
