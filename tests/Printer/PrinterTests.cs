@@ -78,9 +78,9 @@ namespace Tests.Printer
                             type.GetMethod("Invoke", new[] { typeof(Delegate) }).Invoke(box, new object[] { close });
                         }
                     }
-                    catch (InvalidOperationException)
+                    catch (Exception e) when (e is InvalidOperationException || e is TargetInvocationException)
                     {
-                        // the forms changed while they were read: read them again
+                        // the forms changed while they were read or closed: read them again
                     }
                 }
             });
@@ -98,9 +98,10 @@ namespace Tests.Printer
                 Volatile.Write(ref done, true);
                 watcher.Join();
             }
-            return output.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(l => l.Split(new[] { " = " }, 2, StringSplitOptions.None))
-                .ToDictionary(p => p[0].Replace("out ", ""), p => p.Length > 1 ? p[1] : p[0]);
+            var printed = new Dictionary<string, string>();
+            foreach (string[] line in output.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(new[] { " = " }, 2, StringSplitOptions.None)))
+                printed[line[0].Replace("out ", "")] = line.Length > 1 ? line[1] : line[0];
+            return printed;
         }
 
         string Run(params string[] args)
