@@ -1,7 +1,8 @@
 // Does the part of the native office program that calls the back end's exported functions:
-//   mono Host.exe <assembly> <function> [arguments...]
+//   mono Host.exe <assembly> <function> [arguments...] [-- <function> [arguments...]]...
 // finds the static function of that name in the assembly (public or not), calls it with the
-// string arguments, prints each out value and the return value.
+// string arguments, prints each out value and the return value. Calls separated by "--" run one
+// after another in one process, as the office program keeps the assembly loaded between calls.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -14,18 +15,31 @@ namespace Host
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("usage: mono Host.exe <assembly> <function> [arguments...]");
+                Console.Error.WriteLine("usage: mono Host.exe <assembly> <function> [arguments...] [-- <function> [arguments...]]...");
                 return 2;
             }
             Assembly assembly = Assembly.LoadFrom(args[0]);
-            string[] values = args.Skip(2).ToArray();
+            int status = 0;
+            for (int start = 1; start < args.Length && status == 0; start++)
+            {
+                int end = Array.IndexOf(args, "--", start);
+                if (end < 0)
+                    end = args.Length;
+                status = Call(assembly, args[0], args[start], args.Skip(start + 1).Take(end - start - 1).ToArray());
+                start = end;
+            }
+            return status;
+        }
+
+        static int Call(Assembly assembly, string path, string name, string[] values)
+        {
             const BindingFlags any = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
             MethodInfo function = assembly.GetTypes()
                 .SelectMany(t => t.GetMethods(any))
-                .FirstOrDefault(m => m.Name == args[1] && m.GetParameters().Count(p => !p.IsOut) == values.Length);
+                .FirstOrDefault(m => m.Name == name && m.GetParameters().Count(p => !p.IsOut) == values.Length);
             if (function == null)
             {
-                Console.Error.WriteLine("no static function " + args[1] + " with " + values.Length + " arguments in " + args[0]);
+                Console.Error.WriteLine("no static function " + name + " with " + values.Length + " arguments in " + path);
                 return 2;
             }
             ParameterInfo[] parameters = function.GetParameters();
