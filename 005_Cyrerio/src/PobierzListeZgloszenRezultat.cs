@@ -1,3 +1,4 @@
+using Dispatcher.Common.Model.CepikServiceCyrerio;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]

@@ -1,3 +1,5 @@
+using Dispatcher.Common.Model.CepikServiceCyrerio;
+using cyrerio;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]

@@ -1,3 +1,4 @@
+using Dispatcher.Common.Model.CepikServiceCyrerio;
 using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]

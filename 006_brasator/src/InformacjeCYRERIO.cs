@@ -1,3 +1,7 @@
+using cyrerio;
+using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
+using UsterkaPojazduRezultat = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.UsterkaPojazduRezultat;
+using ZatrzymanyDokumentRezultat = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.ZatrzymanyDokumentRezultat;
 using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -1,3 +1,4 @@
+using skpws.ServiceReference2;
 using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -1,3 +1,5 @@
+using CyrerioApi;
+using cyrerio;
 using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

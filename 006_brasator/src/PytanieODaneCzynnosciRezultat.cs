@@ -1,3 +1,4 @@
+using cyrerio;
 using System.Xml.Serialization;
 
 

@@ -1,3 +1,5 @@
+using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
+using skpws.ServiceReference2;
 #pragma warning disable 1591
 
 namespace CEPiKService {

@@ -1,3 +1,5 @@
+using CyrerioApi;
+using skpws.ServiceReference2;
 #pragma warning disable 1591
 
 namespace Cyrerio {

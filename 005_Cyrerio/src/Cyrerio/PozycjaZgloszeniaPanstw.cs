@@ -1,3 +1,4 @@
+using Dispatcher.Common.Model.CepikServiceCyrerio;
 namespace cyrerio {
     /// <uwagi/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]

@@ -1,3 +1,4 @@
+using skpws.ServiceReference4;
 namespace cyrerio {
     /// <uwagi/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]

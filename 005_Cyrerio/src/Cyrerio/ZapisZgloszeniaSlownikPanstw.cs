@@ -1,3 +1,4 @@
+using Dispatcher.Common.Model.CepikServiceCyrerio;
 namespace cyrerio {
     using System.Xml.Serialization;
     

@@ -1,3 +1,4 @@
+using skpws.ServiceReference2;
 namespace CyrerioApi {
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -1,3 +1,11 @@
+using Cyrerio;
+using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
+using skpws.ServiceReference2;
+using DateTimeNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateTimeNiezg;
+using IdentyfikatorSystemowyNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.IdentyfikatorSystemowyNiezg;
+using LongNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.LongNiezg;
+using StringNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.StringNiezg;
+using WartoscSlownikowaNiezgodnosc = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.WartoscSlownikowaNiezgodnosc;
 #pragma warning disable 1591
 
 namespace cyrerio {

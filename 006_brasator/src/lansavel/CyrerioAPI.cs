@@ -1,3 +1,5 @@
+using cyrerio;
+using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
 namespace lansavel {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

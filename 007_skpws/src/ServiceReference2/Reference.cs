@@ -1,3 +1,4 @@
+using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
 namespace skpws.ServiceReference2 {
     
     

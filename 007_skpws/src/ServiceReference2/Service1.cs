@@ -1,3 +1,6 @@
+using cepik.cyrerio;
+using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
+using NiezgodnoscKanalZwykly = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.NiezgodnoscKanalZwykly;
 namespace skpws.ServiceReference2 {
     [System.Serializable]
     [System.Xml.Serialization.XmlType(Namespace="http://niezg.api.cepik.coi.gov.pl")]

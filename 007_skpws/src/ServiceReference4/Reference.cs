@@ -1,3 +1,4 @@
+using Dispatcher.Common.Model.CepikServiceCyrerio;
 namespace skpws.ServiceReference4 {
     using System.Xml.Serialization;
     

@@ -1,3 +1,5 @@
+using Dispatcher.Common.Model.CepikServiceCyrerio;
+using cyrerio;
 #pragma warning disable 1591
 
 namespace skpws.ServiceReference4 {

@@ -1,3 +1,10 @@
+using Cyrerio;
+using cyrerio;
+using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
+using DateTimeNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateTimeNiezg;
+using Diagnosta = cyrerio.Diagnosta;
+using IdentyfikatorSystemowyNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.IdentyfikatorSystemowyNiezg;
+using WartoscSlownikowaNiezgodnosc = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.WartoscSlownikowaNiezgodnosc;
 namespace cepik.cyrerio {
     using System.Diagnostics;
     using System;

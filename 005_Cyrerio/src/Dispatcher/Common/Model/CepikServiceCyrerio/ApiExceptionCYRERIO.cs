@@ -1,3 +1,4 @@
+using skpws.ServiceReference2;
 namespace Dispatcher.Common.Model.CepikServiceCyrerio
 {
     

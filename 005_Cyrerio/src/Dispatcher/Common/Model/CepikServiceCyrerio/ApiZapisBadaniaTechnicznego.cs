@@ -1,3 +1,7 @@
+using Cyrerio;
+using CyrerioApi;
+using cyrerio;
+using Diagnosta = cyrerio.Diagnosta;
 namespace Dispatcher.Common.Model.CepikServiceCyrerio
 {
     

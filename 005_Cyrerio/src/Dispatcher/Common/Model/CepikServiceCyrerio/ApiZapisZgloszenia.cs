@@ -1,3 +1,4 @@
+using cyrerio;
 namespace Dispatcher.Common.Model.CepikServiceCyrerio
 {
     

@@ -1,3 +1,4 @@
+using cepik.cyrerio;
 namespace pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01 {
     using System.Xml.Serialization;
     using System.ComponentModel;
