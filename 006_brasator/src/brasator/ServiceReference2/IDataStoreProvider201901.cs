@@ -6,19 +6,19 @@ namespace brasator.ServiceReference2 {
     public interface IDataStoreProvider201901 {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStoreProvider201901/GetID", ReplyAction="http://tempuri.org/IDataStoreProvider201901/GetIDResponse")]
-        brasator.ServiceReference2.GetIDResponse GetID(brasator.ServiceReference2.GetIDRequest request);
+        alrovel.ServiceReference2.GetIDResponse GetID(alrovel.ServiceReference2.GetIDRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IDataStoreProvider201901/GetID", ReplyAction="http://tempuri.org/IDataStoreProvider201901/GetIDResponse")]
-        System.IAsyncResult BeginGetID(brasator.ServiceReference2.GetIDRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetID(alrovel.ServiceReference2.GetIDRequest request, System.AsyncCallback callback, object asyncState);
         
-        brasator.ServiceReference2.GetIDResponse EndGetID(System.IAsyncResult result);
+        alrovel.ServiceReference2.GetIDResponse EndGetID(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDataStoreProvider201901/GetMigrationData201901", ReplyAction="http://tempuri.org/IDataStoreProvider201901/GetMigrationData201901Response")]
-        brasator.ServiceReference2.GetMigrationData201901Response GetMigrationData201901(brasator.ServiceReference2.GetMigrationData201901Request request);
+        alrovel.ServiceReference2.GetMigrationData201901Response GetMigrationData201901(alrovel.ServiceReference2.GetMigrationData201901Request request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IDataStoreProvider201901/GetMigrationData201901", ReplyAction="http://tempuri.org/IDataStoreProvider201901/GetMigrationData201901Response")]
-        System.IAsyncResult BeginGetMigrationData201901(brasator.ServiceReference2.GetMigrationData201901Request request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetMigrationData201901(alrovel.ServiceReference2.GetMigrationData201901Request request, System.AsyncCallback callback, object asyncState);
         
-        brasator.ServiceReference2.GetMigrationData201901Response EndGetMigrationData201901(System.IAsyncResult result);
+        alrovel.ServiceReference2.GetMigrationData201901Response EndGetMigrationData201901(System.IAsyncResult result);
     }
 }
