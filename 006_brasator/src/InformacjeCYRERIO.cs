@@ -10,7 +10,7 @@ using System.Xml.Serialization;
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cyrerio.api.cepik.coi.gov.pl")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(InformacjeCYRERIORozszerzone))]
-public class InformacjeCYRERIO {
+public partial class InformacjeCYRERIO {
     
     private IdentyfikatorSystemowyNiezg identyfikatorSystemowyInformacjiCYRERIOField;
     

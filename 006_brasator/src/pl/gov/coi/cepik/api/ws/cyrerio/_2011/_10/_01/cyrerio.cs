@@ -728,7 +728,7 @@ namespace pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01 {
     [System.Xml.Serialization.XmlInclude(typeof(NiezgodnoscKanalZwyklyObiektowa))]
     [System.Xml.Serialization.XmlInclude(typeof(NiezgodnoscKanalZwyklyAtrybutowa))]
     [System.Xml.Serialization.XmlInclude(typeof(NiezgodnoscKanalZwyklyNiedowiazana))]
-    public class NiezgodnoscKanalZwykly {
+    public partial class NiezgodnoscKanalZwykly {
         
         private long idNiezgodnosciField;
         
