@@ -1,7 +1,7 @@
 using CEPiKService;
 using cyrerio;
 using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
-using DateNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg;
+using DateNiezg = CEPiKService.DateNiezg;
 using OznaczeniePojazduRezultat = cyrerio.OznaczeniePojazduRezultat;
 using System;
 using System.CodeDom.Compiler;

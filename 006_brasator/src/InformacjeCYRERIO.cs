@@ -1,7 +1,8 @@
 using cyrerio;
 using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
-using UsterkaPojazduRezultat = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.UsterkaPojazduRezultat;
-using ZatrzymanyDokumentRezultat = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.ZatrzymanyDokumentRezultat;
+using UsterkaPojazduRezultat = cyrerio.UsterkaPojazduRezultat;
+using ZatrzymanyDokumentRezultat = cyrerio.ZatrzymanyDokumentRezultat;
+using DateNiezg = CEPiKService.DateNiezg;
 using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -1,4 +1,5 @@
 using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
+using DateNiezg = CEPiKService.DateNiezg;
 using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -1,6 +1,6 @@
 using CEPiKService;
 using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
-using DateNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg;
+using DateNiezg = CEPiKService.DateNiezg;
 namespace cyrerio {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
     [System.SerializableAttribute()]

@@ -13,7 +13,7 @@ namespace cyrerio {
         
         private string czynnoscBiznesowaField;
         
-        private StanLicznika stanLicznikaField;
+        private CyrerioApi.StanLicznika stanLicznikaField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public AktualnyIdentyfikatorPojazdu aktualnyIdentyfikatorPojazdu {
@@ -46,7 +46,7 @@ namespace cyrerio {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public StanLicznika stanLicznika {
+        public CyrerioApi.StanLicznika stanLicznika {
             get {
                 return this.stanLicznikaField;
             }

@@ -32,12 +32,12 @@ namespace skpws.ServiceReference2 {
     public partial class pytanieOPojazdRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyrerio.api.cepik.coi.gov.pl", Order=0)]
-        public cepik.cyrerio.ParametryWyszukiwaniaPojazdu PytanieOPojazd;
+        public lansavel.ParametryWyszukiwaniaPojazdu PytanieOPojazd;
         
         public pytanieOPojazdRequest() {
         }
         
-        public pytanieOPojazdRequest(cepik.cyrerio.ParametryWyszukiwaniaPojazdu PytanieOPojazd) {
+        public pytanieOPojazdRequest(lansavel.ParametryWyszukiwaniaPojazdu PytanieOPojazd) {
             this.PytanieOPojazd = PytanieOPojazd;
         }
     }
@@ -46,12 +46,12 @@ namespace skpws.ServiceReference2 {
     public partial class pytanieOPojazdResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://cyrerio.api.cepik.coi.gov.pl", Order=0)]
-        public cepik.cyrerio.PytanieOPojazdRezultat PytanieOPojazdRezultat;
+        public lansavel.PytanieOPojazdRezultat PytanieOPojazdRezultat;
         
         public pytanieOPojazdResponse() {
         }
         
-        public pytanieOPojazdResponse(cepik.cyrerio.PytanieOPojazdRezultat PytanieOPojazdRezultat) {
+        public pytanieOPojazdResponse(lansavel.PytanieOPojazdRezultat PytanieOPojazdRezultat) {
             this.PytanieOPojazdRezultat = PytanieOPojazdRezultat;
         }
     }

@@ -1,4 +1,4 @@
-using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
+using cyrerio;
 namespace skpws.ServiceReference2 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]

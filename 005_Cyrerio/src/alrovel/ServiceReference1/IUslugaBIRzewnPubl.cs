@@ -160,156 +160,83 @@ namespace alrovel.ServiceReference1 {
         
     }
     
-    public partial class PobierzCaptchaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    public class UslugaBIRzewnPublCompletedEventArgs<T> : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        public UslugaBIRzewnPublCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public T Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((T)(this.results[0]));
+            }
+        }
+    }
+    
+    public partial class PobierzCaptchaCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<string> {
         
         public PobierzCaptchaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class SprawdzCaptchaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class SprawdzCaptchaCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<bool> {
         
         public SprawdzCaptchaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public bool Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class SetValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class SetValueCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<string> {
         
         public SetValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class GetValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class GetValueCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<string> {
         
         public GetValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class ZalogujCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class ZalogujCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<string> {
         
         public ZalogujCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class WylogujCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class WylogujCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<bool> {
         
         public WylogujCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public bool Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class DaneSzukajCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class DaneSzukajCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<string> {
         
         public DaneSzukajCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class DanePobierzPelnyRaportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class DanePobierzPelnyRaportCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<string> {
         
         public DanePobierzPelnyRaportCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
     
-    public partial class DaneKomunikatCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class DaneKomunikatCompletedEventArgs : UslugaBIRzewnPublCompletedEventArgs<string> {
         
         public DaneKomunikatCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
