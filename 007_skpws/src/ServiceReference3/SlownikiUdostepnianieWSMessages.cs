@@ -18,6 +18,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzCzynnosciResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzCzynnosciRezultat;
         
@@ -47,6 +48,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzDanePodzialuTerytorialnegoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wojewodztwo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Wojewodztwo[] pobierzDanePodzialuTerytorialnegoRezultat;
         
@@ -76,6 +78,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzHomologacjeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzHomologacjeRezultat;
         
@@ -105,6 +108,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzHomologacjeListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzHomologacjeListaModyfikacjiRezultat;
         
@@ -134,6 +138,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzHomologacjeSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzHomologacjeSubskrypcjaRezultat;
         
@@ -163,6 +168,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzKategorieHomologacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzKategorieHomologacjiRezultat;
         
@@ -192,6 +198,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzKategorieHomologacjiListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzKategorieHomologacjiListaModyfikacjiRezultat;
         
@@ -221,6 +228,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzKategorieHomologacjiSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzKategorieHomologacjiSubskrypcjaRezultat;
         
@@ -250,6 +258,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzListeSlownikowResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("slownik", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public PobierzListeSlownikow[] pobierzListeSlownikowRezultat;
         
@@ -279,6 +288,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzMarkiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzMarkiRezultat;
         
@@ -308,6 +318,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzMarkiListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzMarkiListaModyfikacjiRezultat;
         
@@ -337,6 +348,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzMarkiSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzMarkiSubskrypcjaRezultat;
         
@@ -366,6 +378,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzMaskiTRResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzMaskiTRRezultat;
         
@@ -395,6 +408,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzModeleResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzModeleRezultat;
         
@@ -424,6 +438,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzModeleListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzModeleListaModyfikacjiRezultat;
         
@@ -453,6 +468,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzModeleSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzModeleSubskrypcjaRezultat;
         
@@ -482,6 +498,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzNormySpalinEUROResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzNormySpalinEURORezultat;
         
@@ -511,6 +528,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzNormySpalinEUROListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzNormySpalinEUROListaModyfikacjiRezultat;
         
@@ -540,6 +558,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzNormySpalinEUROSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzNormySpalinEUROSubskrypcjaRezultat;
         
@@ -569,6 +588,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzPanstwaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzPanstwaRezultat;
         
@@ -598,6 +618,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzPodrodzajResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzPodrodzajRezultat;
         
@@ -627,6 +648,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzProducentowResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzProducentowRezultat;
         
@@ -656,6 +678,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzProducentowListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzProducentowListaModyfikacjiRezultat;
         
@@ -685,6 +708,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzProducentowSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzProducentowSubskrypcjaRezultat;
         
@@ -714,6 +738,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzPrzeznaczenieResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzPrzeznaczenieRezultat;
         
@@ -743,6 +768,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajRezultat;
         
@@ -772,6 +798,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeDDRResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeDDRRezultat;
         
@@ -801,6 +828,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeDDRListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeDDRListaModyfikacjiRezultat;
         
@@ -830,6 +858,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeDDRSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeDDRSubskrypcjaRezultat;
         
@@ -859,6 +888,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajePaliwResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajePaliwRezultat;
         
@@ -888,6 +918,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajePaliwListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajePaliwListaModyfikacjiRezultat;
         
@@ -917,6 +948,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajePaliwSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajePaliwSubskrypcjaRezultat;
         
@@ -946,6 +978,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeZasilenSilnikaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeZasilenSilnikaRezultat;
         
@@ -975,6 +1008,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeZasilenSilnikaListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeZasilenSilnikaListaModyfikacjiRezultat;
         
@@ -1004,6 +1038,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeZasilenSilnikaSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeZasilenSilnikaSubskrypcjaRezultat;
         
@@ -1033,6 +1068,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeZawieszeniaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeZawieszeniaRezultat;
         
@@ -1062,6 +1098,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeZawieszeniaListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeZawieszeniaListaModyfikacjiRezultat;
         
@@ -1091,6 +1128,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRodzajeZawieszeniaSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRodzajeZawieszeniaSubskrypcjaRezultat;
         
@@ -1120,6 +1158,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRPPResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRPPRezultat;
         
@@ -1149,6 +1188,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRPPListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRPPListaModyfikacjiRezultat;
         
@@ -1178,6 +1218,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzRPPSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzRPPSubskrypcjaRezultat;
         
@@ -1207,6 +1248,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzSlownikResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzSlownikRezultat;
         
@@ -1236,6 +1278,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzSlownikHistoriaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzSlownikHistoriaRezultat;
         
@@ -1265,6 +1308,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzSlownikListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzSlownikListaModyfikacjiRezultat;
         
@@ -1294,6 +1338,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzSposobyProdukcjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzSposobyProdukcjiRezultat;
         
@@ -1323,6 +1368,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzSposobyProdukcjiListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzSposobyProdukcjiListaModyfikacjiRezultat;
         
@@ -1352,6 +1398,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzSposobyProdukcjiSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzSposobyProdukcjiSubskrypcjaRezultat;
         
@@ -1381,6 +1428,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzTaryfikatorResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzTaryfikatorRezultat;
         
@@ -1410,6 +1458,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzTypyResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzTypyRezultat;
         
@@ -1439,6 +1488,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzTypyListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzTypyListaModyfikacjiRezultat;
         
@@ -1468,6 +1518,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzTypySubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzTypySubskrypcjaRezultat;
         
@@ -1497,6 +1548,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzUsterkiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzUsterkiRezultat;
         
@@ -1526,6 +1578,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWariantyHomologacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWariantyHomologacjiRezultat;
         
@@ -1555,6 +1608,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWariantyHomologacjiListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWariantyHomologacjiListaModyfikacjiRezultat;
         
@@ -1584,6 +1638,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWariantyHomologacjiSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWariantyHomologacjiSubskrypcjaRezultat;
         
@@ -1613,6 +1668,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWersjeHomologacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWersjeHomologacjiRezultat;
         
@@ -1642,6 +1698,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWersjeHomologacjiListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWersjeHomologacjiListaModyfikacjiRezultat;
         
@@ -1671,6 +1728,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWersjeHomologacjiSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWersjeHomologacjiSubskrypcjaRezultat;
         
@@ -1700,6 +1758,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWLTPResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWLTPRezultat;
         
@@ -1729,6 +1788,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWLTPListaModyfikacjiResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWLTPListaModyfikacjiRezultat;
         
@@ -1758,6 +1818,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWLTPSubskrypcjaResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWLTPSubskrypcjaRezultat;
         
@@ -1787,6 +1848,7 @@ namespace skpws.ServiceReference3 {
     public partial class PobierzWyroznikORResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://slowniki.api.cepik.coi.gov.pl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("wartoscSlownikowa", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public Dispatcher.Common.Model.CepikServiceCyrerio.WartoscSlownikowa[] pobierzWyroznikORRezultat;
         
