@@ -1,3 +1,4 @@
+using cyrerio;
 namespace skpws.ServiceReference2 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
