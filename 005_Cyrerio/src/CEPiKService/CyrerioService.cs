@@ -392,7 +392,7 @@ namespace CEPiKService {
         
         private WartoscSlownikowaNiezgodnosc typDokumentuField;
         
-        private DateNiezg dataWydaniaDokumentuField;
+        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataWydaniaDokumentuField;
         
         private WartoscSlownikowaNiezgodnosc organWydajacyDokumentField;
         
@@ -431,7 +431,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DateNiezg dataWydaniaDokumentu {
+        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataWydaniaDokumentu {
             get {
                 return this.dataWydaniaDokumentuField;
             }
@@ -512,11 +512,11 @@ namespace CEPiKService {
         
         private long identyfikatorSystemowyPierwszejRejestracjiPojazduField;
         
-        private DateNiezg dataPierwszejRejestracjiWKrajuField;
+        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiWKrajuField;
         
-        private DateNiezg dataPierwszejRejestracjiZaGranicaField;
+        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiZaGranicaField;
         
-        private DateNiezg dataPierwszejRejestracjiField;
+        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long identyfikatorSystemowyPierwszejRejestracjiPojazdu {
@@ -529,7 +529,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DateNiezg dataPierwszejRejestracjiWKraju {
+        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiWKraju {
             get {
                 return this.dataPierwszejRejestracjiWKrajuField;
             }
@@ -539,7 +539,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DateNiezg dataPierwszejRejestracjiZaGranica {
+        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiZaGranica {
             get {
                 return this.dataPierwszejRejestracjiZaGranicaField;
             }
@@ -549,7 +549,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DateNiezg dataPierwszejRejestracji {
+        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracji {
             get {
                 return this.dataPierwszejRejestracjiField;
             }
@@ -808,7 +808,7 @@ namespace CEPiKService {
         
         private IdentyfikatorSystemowyNiezg identyfikatorSystemowyZmianyOkresuWycofaniaField;
         
-        private DateNiezg dataKoncaZmianyOkresuWycofaniaPojazduField;
+        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaZmianyOkresuWycofaniaPojazduField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public IdentyfikatorSystemowyNiezg identyfikatorSystemowyZmianyOkresuWycofania {
@@ -821,7 +821,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DateNiezg dataKoncaZmianyOkresuWycofaniaPojazdu {
+        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaZmianyOkresuWycofaniaPojazdu {
             get {
                 return this.dataKoncaZmianyOkresuWycofaniaPojazduField;
             }
@@ -842,7 +842,7 @@ namespace CEPiKService {
         
         private DateTimeNiezg dataPoczatkuWycofaniaPojazduField;
         
-        private DateNiezg dataKoncaOkresuWycofaniaPojazduField;
+        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaOkresuWycofaniaPojazduField;
         
         private CzasoweWycofaniePojazduZmianaOkresuRezultat czasoweWycofaniePojazduZmianaOkresuField;
         
@@ -867,7 +867,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DateNiezg dataKoncaOkresuWycofaniaPojazdu {
+        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaOkresuWycofaniaPojazdu {
             get {
                 return this.dataKoncaOkresuWycofaniaPojazduField;
             }
