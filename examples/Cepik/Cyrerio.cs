@@ -1,6 +1,6 @@
 // The CYRERIO operations of CEPiK (contract CyrerioWS, 007_skpws/src/ServiceReference2), each called
 // through ChannelFactory<CyrerioWS> over the BasicHttpBinding that stubs/CyrerioServer serves:
-//   mono Cepik.Example.exe pytanieOPojazd http://127.0.0.1:8091/cyrerio numerRejestracyjny=WA12345
+//   mono Cepik.Example.exe pytanieOPojazd http://127.0.0.1:8092/cyrerio numerRejestracyjny=WA12345
 // The input is name=value pairs for the fields of the operation's body element, nested fields joined
 // with dots (diagnosta.nazwisko=Nowak, badanieTechniczne.stanLicznika.wartoscStanuLicznika=120500).
 // What comes back is printed as XML; a cepikException fault prints its messages.
