@@ -67,13 +67,13 @@ namespace CyrerioServer
             if (p.identyfikatorSystemowyPojazduSpecified)
                 warunki.Add(d => d.aktualnyIdentyfikatorPojazdu.identyfikatorSystemowyPojazdu.Value == p.identyfikatorSystemowyPojazdu);
             if (!string.IsNullOrEmpty(p.numerRejestracyjny))
-                warunki.Add(d => (d.dokumentPojazdu ?? new DokumentPojazdu[0]).Any(dok => (dok.oznaczeniePojazdu ?? new OznaczeniePojazduRezultat[0]).Any(o => Rowne(o.numerOznaczenia, p.numerRejestracyjny))));
+                warunki.Add(d => Wszystkie(d.dokumentPojazdu).Any(dok => Wszystkie(dok.oznaczeniePojazdu).Any(o => Rowne(o.numerOznaczenia, p.numerRejestracyjny))));
             if (!string.IsNullOrEmpty(p.zagranicznyNumerRejestracyjny))
                 warunki.Add(d => Rowne(d.danePojazduSprowadzonego?.numerRejestracyjnyZagraniczny?.Value, p.zagranicznyNumerRejestracyjny));
             if (!string.IsNullOrEmpty(p.numerPodwoziaNadwoziaRamy))
                 warunki.Add(d => Rowne(d.daneOpisujacePojazd?.numerPodwoziaNadwoziaRamy?.Value, p.numerPodwoziaNadwoziaRamy));
             if (!string.IsNullOrEmpty(p.dokumentSeriaNumer))
-                warunki.Add(d => (d.dokumentPojazdu ?? new DokumentPojazdu[0]).Any(dok => Rowne(dok.dokumentSeriaNumer?.Value, p.dokumentSeriaNumer)));
+                warunki.Add(d => Wszystkie(d.dokumentPojazdu).Any(dok => Rowne(dok.dokumentSeriaNumer?.Value, p.dokumentSeriaNumer)));
             if (!string.IsNullOrEmpty(p.marka))
                 warunki.Add(d => Rowne(d.daneOpisujacePojazd?.marka?.kod, p.marka) || Rowne(d.daneOpisujacePojazd?.marka?.wartoscOpisowa, p.marka));
             if (!string.IsNullOrEmpty(p.rokProdukcji))
@@ -238,7 +238,7 @@ namespace CyrerioServer
         // The vehicle as a question answers it: its inspections of the file, then those recorded.
         DanePojazduRezultat Stan(Pojazd pojazd)
         {
-            var negatywne = new List<BadanieTechniczneNegatywne>(pojazd.Negatywne ?? new BadanieTechniczneNegatywne[0]);
+            var negatywne = new List<BadanieTechniczneNegatywne>(Wszystkie(pojazd.Negatywne));
             pojazd.Dane.badanieTechnicznePozytywne = pojazd.Pozytywne;
             foreach (Czynnosc c in czynnosci.Where(x => x.Pojazd == pojazd && x.Badanie != null))
             {
