@@ -392,7 +392,7 @@ namespace CEPiKService {
         
         private WartoscSlownikowaNiezgodnosc typDokumentuField;
         
-        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataWydaniaDokumentuField;
+        private DateNiezg dataWydaniaDokumentuField;
         
         private WartoscSlownikowaNiezgodnosc organWydajacyDokumentField;
         
@@ -431,7 +431,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataWydaniaDokumentu {
+        public DateNiezg dataWydaniaDokumentu {
             get {
                 return this.dataWydaniaDokumentuField;
             }
@@ -512,11 +512,11 @@ namespace CEPiKService {
         
         private long identyfikatorSystemowyPierwszejRejestracjiPojazduField;
         
-        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiWKrajuField;
+        private DateNiezg dataPierwszejRejestracjiWKrajuField;
         
-        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiZaGranicaField;
+        private DateNiezg dataPierwszejRejestracjiZaGranicaField;
         
-        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiField;
+        private DateNiezg dataPierwszejRejestracjiField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long identyfikatorSystemowyPierwszejRejestracjiPojazdu {
@@ -529,7 +529,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiWKraju {
+        public DateNiezg dataPierwszejRejestracjiWKraju {
             get {
                 return this.dataPierwszejRejestracjiWKrajuField;
             }
@@ -539,7 +539,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracjiZaGranica {
+        public DateNiezg dataPierwszejRejestracjiZaGranica {
             get {
                 return this.dataPierwszejRejestracjiZaGranicaField;
             }
@@ -549,7 +549,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataPierwszejRejestracji {
+        public DateNiezg dataPierwszejRejestracji {
             get {
                 return this.dataPierwszejRejestracjiField;
             }
@@ -808,7 +808,7 @@ namespace CEPiKService {
         
         private IdentyfikatorSystemowyNiezg identyfikatorSystemowyZmianyOkresuWycofaniaField;
         
-        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaZmianyOkresuWycofaniaPojazduField;
+        private DateNiezg dataKoncaZmianyOkresuWycofaniaPojazduField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public IdentyfikatorSystemowyNiezg identyfikatorSystemowyZmianyOkresuWycofania {
@@ -821,7 +821,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaZmianyOkresuWycofaniaPojazdu {
+        public DateNiezg dataKoncaZmianyOkresuWycofaniaPojazdu {
             get {
                 return this.dataKoncaZmianyOkresuWycofaniaPojazduField;
             }
@@ -842,7 +842,7 @@ namespace CEPiKService {
         
         private DateTimeNiezg dataPoczatkuWycofaniaPojazduField;
         
-        private pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaOkresuWycofaniaPojazduField;
+        private DateNiezg dataKoncaOkresuWycofaniaPojazduField;
         
         private CzasoweWycofaniePojazduZmianaOkresuRezultat czasoweWycofaniePojazduZmianaOkresuField;
         
@@ -867,7 +867,7 @@ namespace CEPiKService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateNiezg dataKoncaOkresuWycofaniaPojazdu {
+        public DateNiezg dataKoncaOkresuWycofaniaPojazdu {
             get {
                 return this.dataKoncaOkresuWycofaniaPojazduField;
             }
