@@ -14,9 +14,8 @@ using skpws.ServiceReference2;
 using AktualnyIdentyfikatorPojazdu = Cyrerio.AktualnyIdentyfikatorPojazdu;
 using DanePojazduRezultat = cyrerio.DanePojazduRezultat;
 using DateTimeNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateTimeNiezg;
-using PytanieOPojazdRezultat = cepik.cyrerio.PytanieOPojazdRezultat;
-using StanLicznikaCzynnosci = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.StanLicznikaRezultat;
-using ParametryWyszukiwaniaPojazdu = cepik.cyrerio.ParametryWyszukiwaniaPojazdu;
+using PytanieOPojazdRezultat = lansavel.PytanieOPojazdRezultat;
+using ParametryWyszukiwaniaPojazdu = lansavel.ParametryWyszukiwaniaPojazdu;
 using ZapisAnulowaniePrerejestracjiRezultat = cepik.cyrerio.ZapisAnulowaniePrerejestracjiRezultat;
 using ZapisPojazduPrerejestrowanegoRezultat = Dispatcher.Common.Model.CepikServiceCyrerio.ZapisPojazduPrerejestrowanegoRezultat;
 
@@ -85,7 +84,7 @@ namespace CyrerioServer
             DanePojazduRezultat[] znalezione = pojazdy.Where(v => warunki.All(w => w(v.Dane))).Select(Stan).ToArray();
             if (znalezione.Length == 0)
                 throw Blad("POJAZD_NIE_ZNALEZIONY", "Nie znaleziono pojazdu o podanych danych");
-            return new pytanieOPojazdResponse(new PytanieOPojazdRezultat { DanePojazduRezultat = znalezione });
+            return new pytanieOPojazdResponse(new PytanieOPojazdRezultat { danePojazduRezultat = znalezione });
         }
 
         public pytanieODaneCzynnosciResponse pytanieODaneCzynnosci(pytanieODaneCzynnosciRequest request)
@@ -121,11 +120,7 @@ namespace CyrerioServer
                 : new BadanieTechniczneNegatywne { wynikBadaniaTechnicznego = new() { kod = b.wynikBadaniaTechnicznego }, rodzajBadaniaTechnicznego = new() { kod = b.rodzajBadaniaTechnicznego } };
             badanie.identyfikatorSystemowyBadaniaTechnicznego = new() { Value = id };
             badanie.dataGodzWykonaniaBadaniaTechnicznego = data;
-            badanie.stanLicznika = Wszystkie(b.stanLicznika).Select(l => new StanLicznikaRezultat
-            {
-                wartoscStanuLicznika = new() { Value = l.wartoscStanuLicznika },
-                jednostkaStanuLicznika = new() { kod = l.jednostkaStanuLicznika },
-            }).ToArray();
+            badanie.stanLicznika = Wszystkie(b.stanLicznika).Select(l => Licznik(l.wartoscStanuLicznika, l.jednostkaStanuLicznika)).ToArray();
             badanie.usterkaPojazdu = usterki;
             var informacje = Informacje(id, "BT", data);
             informacje.numerBadaniaTechnicznegoLubZaswiadczenia = new() { Value = b.numerBadaniaTechnicznego };
@@ -133,7 +128,8 @@ namespace CyrerioServer
             informacje.wpisDoDokumentuPojazdu = new() { Value = b.wpisDoDokumentuPojazdu };
             informacje.wydanieZaswiadczenia = new() { Value = b.wydanieZaswiadczeniaOPrzeprowadzonymBadaniuTechnicznym };
             informacje.trybAwaryjny = new() { Value = b.trybAwaryjny };
-            informacje.stanLicznika = Wszystkie(b.stanLicznika).Select(l => Licznik(l.wartoscStanuLicznika, l.jednostkaStanuLicznika)).ToArray();
+            informacje.stanLicznika = badanie.stanLicznika;
+            informacje.daneUsterkiPojazdu = usterki;
             if (pozytywne)
                 informacje.nastepneBadanieTechniczne = new() { terminNastepnegoBadaniaTechnicznego = new() { Value = b.terminKolejnegoBadaniaTechnicznego.terminNastepnegoBadaniaTechnicznego } };
             return new zapisBadaniaTechnicznegoResponse(Zapisz(pojazd, id, "BT", badanie, informacje));
@@ -151,9 +147,8 @@ namespace CyrerioServer
             Pojazd pojazd = Aktualny(z.aktualnyIdentyfikatorPojazdu);
             long id = ++ostatniId;
             var s = z.stanLicznika;
-            DateTime dzien = s != null && s.dataSpisaniaLicznikaSpecified ? s.dataSpisaniaLicznika : DateTime.Today;
             var informacje = Informacje(id, "WL", new() { Value = DateTime.Now });
-            informacje.dataWymianyLicznika = new() { Value = dzien };
+            informacje.dataWymianyLicznika = new() { Value = DateTime.Today };
             if (s != null)
                 informacje.stanLicznika = new[] { Licznik(s.wartoscStanuLicznika, s.jednostkaStanuLicznika) };
             return new zapisWymianyLicznikaResponse(Zapisz(pojazd, id, "WL", null, informacje));
@@ -274,9 +269,9 @@ namespace CyrerioServer
             };
         }
 
-        static StanLicznikaCzynnosci Licznik(long wartosc, string jednostka)
+        static StanLicznikaRezultat Licznik(long wartosc, string jednostka)
         {
-            return new StanLicznikaCzynnosci { wartoscStanuLicznika = new() { Value = wartosc }, jednostkaStanuLicznika = new() { kod = jednostka } };
+            return new StanLicznikaRezultat { wartoscStanuLicznika = new() { Value = wartosc }, jednostkaStanuLicznika = new() { kod = jednostka } };
         }
 
         static T[] Wszystkie<T>(T[] tablica)

@@ -37,8 +37,8 @@ namespace Backend.Tests.Cyrerio
 
         cyrerio.DanePojazduRezultat Pojazd(string numerRejestracyjny)
         {
-            var pytanie = new cepik.cyrerio.ParametryWyszukiwaniaPojazdu { numerRejestracyjny = numerRejestracyjny };
-            return cyrerio.pytanieOPojazd(new pytanieOPojazdRequest(pytanie)).PytanieOPojazdRezultat.DanePojazduRezultat.Single();
+            var pytanie = new lansavel.ParametryWyszukiwaniaPojazdu { numerRejestracyjny = numerRejestracyjny };
+            return cyrerio.pytanieOPojazd(new pytanieOPojazdRequest(pytanie)).PytanieOPojazdRezultat.danePojazduRezultat.Single();
         }
 
         RezultatInformacjiCYRERIO ZapiszBadanie(string numerBadania, DateTime? terminKolejnego)
