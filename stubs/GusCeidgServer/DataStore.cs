@@ -1,6 +1,6 @@
 // Stand-in for the CEIDG data store DataStoreProvider201901 (see Program.cs): with the data file's token it lists
 // the ids of the entries changed or moved in a date range (GetID) and answers the entries of given NIPs
-// (GetMigrationData201901); a wrong token gets a fault.
+// (GetMigrationData201901); a wrong token gets an empty answer, no data.
 using System;
 using System.Linq;
 using System.ServiceModel;
@@ -27,7 +27,8 @@ namespace GusCeidgServer
 
         public string GetID(string AuthToken, DateTime? DateFrom, DateTime? DateTo, DateTime? MigrationDateFrom, DateTime? MigrationDateTo)
         {
-            Sprawdz(AuthToken);
+            if (AuthToken != (string)data.Attribute("token"))
+                return "";
             return new XElement("IdentyfikatoryWpisow", Wpisy()
                 .Where(f => W((DateTime)f.Attribute("DataZmiany"), DateFrom, DateTo) && W((DateTime)f.Attribute("DataMigracji"), MigrationDateFrom, MigrationDateTo))
                 .Select(f => new XElement("Id", (string)f.Attribute("IdWpisu")))).ToString(SaveOptions.DisableFormatting);
@@ -35,7 +36,8 @@ namespace GusCeidgServer
 
         public string GetMigrationData201901(string AuthToken, string[] NIP)
         {
-            Sprawdz(AuthToken);
+            if (AuthToken != (string)data.Attribute("token"))
+                return "";
             return new XElement("WynikWyszukiwania", Wpisy().Where(f => NIP != null && NIP.Contains((string)f.Attribute("Nip"))).Select(f =>
                 new XElement("InformacjaOWpisie",
                     new XElement("IdentyfikatorWpisu", (string)f.Attribute("IdWpisu")),
@@ -44,12 +46,6 @@ namespace GusCeidgServer
                         Pola(f, ("Wojewodztwo", "Wojewodztwo"), ("Powiat", "Powiat"), ("Gmina", "Gmina"), ("Miejscowosc", "Miejscowosc"), ("Ulica", "Ulica"), ("Budynek", "NrNieruchomosci"), ("KodPocztowy", "KodPocztowy")))),
                     new XElement("DaneDodatkowe", new XElement("DataRozpoczeciaWykonywaniaDzialalnosciGospodarczej", (string)f.Attribute("DataRozpoczecia")),
                         new XElement("Status", (string)f.Attribute("Status")))))).ToString(SaveOptions.DisableFormatting);
-        }
-
-        void Sprawdz(string token)
-        {
-            if (token != (string)data.Attribute("token"))
-                throw new FaultException("Nieprawidłowy token autoryzacyjny.");
         }
 
         IOrderedEnumerable<XElement> Wpisy() => data.Elements("firma").Where(f => f.Attribute("IdWpisu") != null).OrderBy(f => (string)f.Attribute("Nip"));
