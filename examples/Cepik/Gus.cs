@@ -124,7 +124,7 @@ namespace CepikExample
         static void CeidgDane(string address, string[] input)
         {
             var factory = new ChannelFactory<brasator.ServiceReference2.IDataStoreProvider201901>(new BasicHttpBinding(), address);
-            Console.WriteLine(factory.CreateChannel().GetMigrationData201901(new brasator.ServiceReference2.GetMigrationData201901Request(input[0], input.Skip(1).ToArray())).GetMigrationData201901Result);
+            Console.WriteLine(factory.CreateChannel().GetMigrationData201901(new alrovel.ServiceReference2.GetMigrationData201901Request(input[0], input.Skip(1).ToArray())).GetMigrationData201901Result);
             factory.Close();
         }
 
