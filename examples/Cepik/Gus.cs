@@ -117,14 +117,14 @@ namespace CepikExample
             var factory = new ChannelFactory<alrovel.ServiceReference2.IDataStoreProvider201901>(new BasicHttpBinding(), address);
             DateTime? od = input.Length > 1 ? DateTime.Parse(input[1], CultureInfo.InvariantCulture) : (DateTime?)null;
             DateTime? @do = input.Length > 2 ? DateTime.Parse(input[2], CultureInfo.InvariantCulture) : (DateTime?)null;
-            Console.WriteLine(factory.CreateChannel().GetID(new alrovel.ServiceReference2.GetIDRequest(input[0], od, @do, null, null)).GetIDResult);
+            Console.WriteLine(Wynik(factory.CreateChannel().GetID(new alrovel.ServiceReference2.GetIDRequest(input[0], od, @do, null, null)).GetIDResult));
             factory.Close();
         }
 
         static void CeidgDane(string address, string[] input)
         {
             var factory = new ChannelFactory<brasator.ServiceReference2.IDataStoreProvider201901>(new BasicHttpBinding(), address);
-            Console.WriteLine(factory.CreateChannel().GetMigrationData201901(new alrovel.ServiceReference2.GetMigrationData201901Request(input[0], input.Skip(1).ToArray())).GetMigrationData201901Result);
+            Console.WriteLine(Wynik(factory.CreateChannel().GetMigrationData201901(new alrovel.ServiceReference2.GetMigrationData201901Request(input[0], input.Skip(1).ToArray())).GetMigrationData201901Result));
             factory.Close();
         }
 
