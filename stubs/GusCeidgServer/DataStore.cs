@@ -30,7 +30,7 @@ namespace GusCeidgServer
             if (AuthToken != (string)data.Attribute("token"))
                 return "";
             return new XElement("IdentyfikatoryWpisow", Wpisy()
-                .Where(f => W((DateTime)f.Attribute("DataZmiany"), DateFrom, DateTo) && W((DateTime)f.Attribute("DataMigracji"), MigrationDateFrom, MigrationDateTo))
+                .Where(f => WZakresie((DateTime)f.Attribute("DataZmiany"), DateFrom, DateTo) && WZakresie((DateTime)f.Attribute("DataMigracji"), MigrationDateFrom, MigrationDateTo))
                 .Select(f => new XElement("Id", (string)f.Attribute("IdWpisu")))).ToString(SaveOptions.DisableFormatting);
         }
 
@@ -53,6 +53,6 @@ namespace GusCeidgServer
         /// <summary>Elements named by each pair's first item, holding the company's attribute named by its second.</summary>
         static XElement[] Pola(XElement firma, params (string nazwa, string atrybut)[] pola) => pola.Select(p => new XElement(p.nazwa, (string)firma.Attribute(p.atrybut))).ToArray();
 
-        static bool W(DateTime data, DateTime? od, DateTime? @do) => (od == null || data >= od.Value.Date) && (@do == null || data <= @do.Value.Date);
+        static bool WZakresie(DateTime data, DateTime? od, DateTime? @do) => (od == null || data >= od.Value.Date) && (@do == null || data <= @do.Value.Date);
     }
 }
