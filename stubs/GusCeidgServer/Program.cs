@@ -1,7 +1,7 @@
 // Stand-in for the GUS BIR service (UslugaBIRzewnPubl: SOAP 1.2 with WS-Addressing, session id in the HTTP
 // header "sid") and the CEIDG data store (DataStoreProvider201901: SOAP 1.1), both answered from firmy.xml:
 //   mono GusCeidgServer.exe http://127.0.0.1:8095/ [firmy.xml]
-// serves <address>UslugaBIRzewnPubl.svc and <address>DataStoreProvider201901.svc until Enter is pressed.
+// serves <address>UslugaBIRzewnPubl.svc and <address>DataStoreProvider201901.svc until Enter is pressed (or, with no input, until it is stopped).
 using System;
 using System.IO;
 using System.ServiceModel;
@@ -24,7 +24,8 @@ namespace GusCeidgServer
             string data = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "firmy.xml");
             ServiceHost[] hosts = Start(args[0], data);
             Console.WriteLine("GUS BIR: " + hosts[0].BaseAddresses[0] + ", CEIDG: " + hosts[1].BaseAddresses[0]);
-            Console.ReadLine();
+            if (Console.ReadLine() == null)
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
             foreach (ServiceHost host in hosts)
                 host.Close();
             return 0;
