@@ -592,7 +592,7 @@ namespace JPKDll
                             stawka = ((DataRowView)bsd.Current).Row["Stawka_VAT"].ToString();
                             ilosc = Convert.ToDecimal(((DataRowView)bsd.Current).Row["Ilosc"]);
                             wartoscbrutto = Convert.ToDecimal(((DataRowView)bsd.Current).Row["Cena_jednostkowa"]);
-                            stawkav = Convert.ToInt32(((DataRowView)bsd.Current).Row["Stawka_VAT"]);
+                            int.TryParse(stawka, out stawkav);
                             kwota_vat = Math.Round(wartoscbrutto * ilosc * stawkav / (100 + stawkav), 2);
                             kwota_nvat = Math.Round(wartoscbrutto * ilosc * 100 / (100 + stawkav), 2);
                             if (kwota_vat != 0)
@@ -642,9 +642,11 @@ namespace JPKDll
                     }
                 }
                 XmlSerializer jpkmy = new XmlSerializer(typeof(JPK));
-                StreamWriter SW_2 = new StreamWriter(Fzapis);
-                jpkmy.Serialize(SW_2, pJPK);
-                SW_2.Close();
+                using (StreamWriter SW_2 = new StreamWriter(Fzapis))
+                {
+                    jpkmy.Serialize(SW_2, pJPK);
+                    SW_2.Close();
+                }
             }
             catch (OleDbException exp)
             {
@@ -753,6 +755,7 @@ namespace JPKDll
                 OWner.PelnaNazwa = nazwa;
                 OWner.NIP = nip;
                 OWner.Email = email;
+                OWner.EmailSpecified = email != "";
                 pJPK.Naglowek = pHead;
                 pJPK.Podmiot1 = OWner;
                 if (dtdok.Rows.Count != 0)
@@ -988,7 +991,7 @@ namespace JPKDll
                             stawka = ((DataRowView)bsd.Current).Row["Stawka_VAT"].ToString();
                             ilosc = Convert.ToDecimal(((DataRowView)bsd.Current).Row["Ilosc"]);
                             wartoscbrutto = Convert.ToDecimal(((DataRowView)bsd.Current).Row["Cena_jednostkowa"]);
-                            stawkav = Convert.ToInt32(((DataRowView)bsd.Current).Row["Stawka_VAT"]);
+                            int.TryParse(stawka, out stawkav);
                             kwota_vat = Math.Round(wartoscbrutto * ilosc*stawkav/(100+stawkav), 2);
                             kwota_nvat = Math.Round(wartoscbrutto*ilosc*100/(100+stawkav), 2);
                             if (kwota_vat != 0)
@@ -1037,9 +1040,11 @@ namespace JPKDll
                     }
                 }
                 XmlSerializer jpkmy = new XmlSerializer(typeof(JPK));
-                StreamWriter SW_2 = new StreamWriter(Fzapis);
-                jpkmy.Serialize(SW_2, pJPK);
-                SW_2.Close();
+                using (StreamWriter SW_2 = new StreamWriter(Fzapis))
+                {
+                    jpkmy.Serialize(SW_2, pJPK);
+                    SW_2.Close();
+                }
             }
             catch (OleDbException exp)
             {
@@ -1162,6 +1167,7 @@ namespace JPKDll
                     OWner.PelnaNazwa = nazwa;
                     OWner.NIP = nip;
                     OWner.Email = email;
+                    OWner.EmailSpecified = email != "";
                     pJPK.Naglowek = pHead;
                     pJPK.Podmiot1 = OWner;
                     pWiersz = new JPKSprzedazWiersz[1];
@@ -1243,9 +1249,11 @@ namespace JPKDll
                         return -1;
                     }
                     XmlSerializer jpkmy = new XmlSerializer(typeof(JPK));
-                    StreamWriter SW_2 = new StreamWriter(Fzapis);
-                    jpkmy.Serialize(SW_2, pJPK);
-                    SW_2.Close();
+                    using (StreamWriter SW_2 = new StreamWriter(Fzapis))
+                    {
+                        jpkmy.Serialize(SW_2, pJPK);
+                        SW_2.Close();
+                    }
                 }
                 else
                 {
@@ -1482,6 +1490,7 @@ namespace JPKDll
                 Log2(e.Message);
                 Log2(e.StackTrace);
                 Log2(e.Source);
+                wynik = "";
             }
             return wynik;
         }
@@ -1510,7 +1519,7 @@ namespace JPKDll
                         Log2("Status bład 500: " + response.StatusCode.ToString());
                         return "500";
                     }
-
+                    return ((int)response.StatusCode).ToString();
                 }
 
             }
@@ -1518,6 +1527,7 @@ namespace JPKDll
             {
                 Log2("Wyjątek: " + e.Message);
                 Log2("Wyjątek: " + e.StackTrace);
+                return "500";
             }
             return "200";
         }
@@ -1567,6 +1577,7 @@ namespace JPKDll
                     Log2("Status błąd 500: " + response.ErrorMessage);
                     return "500";
                 }
+                return ((int)response.StatusCode).ToString();
             }
             Log2("Status wysyłki: " + response.ResponseStatus.ToString());
             return "200";

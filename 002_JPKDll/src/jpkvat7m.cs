@@ -862,9 +862,9 @@ Log2(ex.StackTrace);
 
                             ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
                             cena = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Cena_jednostkowa"]);
-                            // The purchase side uses any rate. A zero rate gives zero VAT, and the
-                            // line then adds nothing to the row.
-                            stawkavat = Convert.ToInt32(((DataRowView)sprz_nav.Current).Row["Stawka_VAT"]);
+                            // The purchase side uses any rate. A zero rate, or one that is not a
+                            // number, gives zero VAT, and the line then adds nothing to the row.
+                            int.TryParse(stawka, out stawkavat);
 
 
                             kwotavatsuma = Math.Round(cena * ilosc * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
@@ -1340,6 +1340,7 @@ Log2("Status po wyslce: " + wynik);
 Log2(e.Message);
 Log2(e.StackTrace);
 Log2(e.Source);
+                wynik = "";
             }
 
             return wynik;
@@ -1379,6 +1380,7 @@ Log2("Status błąd 400: " + exception.Message);
 Log2("Status bład 500: " + response.StatusCode.ToString());
                         return "500";
                     }
+                    return ((int)response.StatusCode).ToString();
                 }
 
             }
@@ -1386,6 +1388,7 @@ Log2("Status bład 500: " + response.StatusCode.ToString());
             {
 Log2("Wyjątek: " + ex.Message);
 Log2("Wyjątek: " + ex.StackTrace);
+                return "500";
             }
 
             return "200";
@@ -1622,6 +1625,7 @@ Log2("Status błąd 400: " + response.ErrorMessage);
 Log2("Status błąd 500: " + response.ErrorMessage);
                     return "500";
                 }
+                return ((int)response.StatusCode).ToString();
             }
 Log2("Status wysyłki: " + response.ResponseStatus.ToString());
             return "200";

@@ -55,11 +55,16 @@ namespace Backend.Tests.Sending
             }
         }
 
-        public string Send(string folder, string assembly, string pass)
+        public string[] SendArguments(string file, string pass, string init = null)
+        {
+            return new[] { file, "JPK_VAT", "JPK_V7M (1)", "1-2E", init ?? Api + "/InitUploadSigned", Api + "/FinishUpload",
+                Api + "/Status", Path.Combine(Keys, "mf.cer"), Path.Combine(Keys, "user.p12"), pass };
+        }
+
+        public string Send(string folder, string assembly, string pass, string init = null)
         {
             File.WriteAllText(Path.Combine(folder, "jpk.xml"), "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<JPK xmlns=\"http://crd.gov.pl/wzor/2020/05/08/9393/\"><Naglowek>Zażółć</Naglowek></JPK>\n");
-            return Host(folder, assembly, "sendPlik", "jpk.xml", "JPK_VAT", "JPK_V7M (1)", "1-2E", Api + "/InitUploadSigned", Api + "/FinishUpload",
-                Api + "/Status", Path.Combine(Keys, "mf.cer"), Path.Combine(Keys, "user.p12"), pass);
+            return Host(folder, assembly, "sendPlik", SendArguments("jpk.xml", pass, init));
         }
 
         public static string Folder()
@@ -120,6 +125,37 @@ namespace Backend.Tests.Sending
             Assert.Contains("<Code>100</Code><NrRef>unknown</NrRef>", gateway.Host(folder, "jpkvat7m.dll", "statusUPO", gateway.Api + "/Status", "unknown", "."));
             Assert.Equal("return = \n", gateway.Send(folder, "jpkvat7m.dll", "wrong"));
             Assert.Empty(Directory.GetFiles(folder, "*.upo"));
+        }
+
+        [Theory]
+        [InlineData("JPKDll.dll")]
+        [InlineData("jpkvat7m.dll")]
+        public void AFailedStepIsNeverReportedAsSuccess(string assembly)
+        {
+            string folder = GatewayFixture.Folder();
+            try
+            {
+                gateway.Server.Answers["InitUpload"] = 401;
+                Assert.Contains("return = 401\n", gateway.Send(folder, assembly, "test"));
+                gateway.Server.Answers.Clear();
+                gateway.Server.Answers["FinishUpload"] = 403;
+                Assert.Contains("return = 403\n", gateway.Send(folder, assembly, "test"));
+            }
+            finally
+            {
+                gateway.Server.Answers.Clear();
+            }
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string nobody = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/api/Storage/InitUploadSigned";
+            probe.Stop();
+            Assert.Contains("return = 0\n", gateway.Send(folder, assembly, "test", nobody));
+
+            // A send that throws, after one that succeeded in the same process, returns no result of that one.
+            string twice = gateway.Host(folder, assembly, "sendPlik", gateway.SendArguments("jpk.xml", "test")
+                .Concat(new[] { "--", "sendPlik" }).Concat(gateway.SendArguments("missing.xml", "test")).ToArray());
+            Assert.Contains("<Code>200</Code>", twice);
+            Assert.EndsWith("return = \n", twice);
         }
 
         [Fact]

@@ -19,7 +19,8 @@ namespace Backend.Tests.Jpk001
 
         // A station folder with its Bazy tables. Documents: (ID, ID_odbiorca, Typ_dokumentu,
         // Nr_dokumentu, date of issue and of sale, Sprzedaz), all current; lines: (ID_dokument,
-        // Stawka_VAT, Ilosc, Cena_jednostkowa, S_Aktualny).
+        // Stawka_VAT, Ilosc, Cena_jednostkowa, S_Aktualny). A purchase line with no rate adds nothing,
+        // as one at 0% does.
         static string Station(string documents, string lines, string buyers)
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "jpk001-" + Guid.NewGuid().ToString("N"))).FullName;
@@ -77,7 +78,7 @@ namespace Backend.Tests.Jpk001
                 "(1, 0, 0, 'P1', '2020-01-05', 1), (2, 0, 0, 'P2', '2020-01-20', 1), (3, 1, 1, 'FV 1/2020', '2020-01-10', 1), (4, 2, 2, 'FV 2/2020', '2020-01-11', 1), " +
                 "(5, 1, 5, 'FV 3/2020', '2020-01-12', 1), (6, 1, 1, 'FV 4/2020', '2020-02-01', 1), (7, 3, 3, 'Z 7', '2020-01-15', 0), (8, 3, 3, 'Z 8', '2020-01-16', 0)",
                 "(1, 23, 2, 12.3, 1), (2, 8, 1, 10.8, 1), (3, 23, 1, 123, 1), (3, 23, 1, 1000, 0), (4, 5, 3, 10.5, 1), (5, 0, 1, 50, 1), (6, 23, 1, 123, 1), " +
-                "(7, 23, 1, 246, 1), (7, 5, 1, 21, 1), (8, 0, 1, 100, 1)",
+                "(7, 23, 1, 246, 1), (7, 5, 1, 21, 1), (8, 0, 1, 100, 1), (8, NULL, 1, 100, 1)",
                 "(1, 'Firma A', '123-456-78-90', 'Polna', '5', '2', '00-001', 'Warszawa'), (2, 'Jan Kowalski', NULL, 'Lipowa', '7', NULL, '30-100', 'Kraków'), " +
                 "(3, 'Hurtownia', '987-654-32-10', 'Długa', '1', NULL, '80-001', 'Gdańsk')");
             Assert.Equal(0, Run(folder, "genJPKVAT_ALL", "01.01.2020", "31.01.2020"));
@@ -107,7 +108,7 @@ namespace Backend.Tests.Jpk001
         {
             string folder = Station(
                 "(1, 1, 1, 'FV 1', '2020-01-10', 1), (2, 0, 0, 'P1', '2020-01-11', 1), (3, 1, 3, 'KZ 3', '2020-01-12', 0), (4, 1, 3, 'Z 4', '2020-01-13', 0)",
-                "(1, 23, 1, 123, 1), (2, 23, 1, 123, 1), (3, 23, 1, 123, 1), (3, 8, 1, -108, 1), (4, 0, 1, 100, 1)",
+                "(1, 23, 1, 123, 1), (2, 23, 1, 123, 1), (3, 23, 1, 123, 1), (3, 8, 1, -108, 1), (4, 0, 1, 100, 1), (4, NULL, 1, 100, 1)",
                 "(1, 'Firma A', '1234567890', 'Polna', NULL, '2', '00-001', 'Warszawa')");
             Assert.Equal(0, Run(folder, "genJPKVAT_F", "01.01.2020", "31.01.2020"));
 

@@ -21,7 +21,7 @@ namespace Backend.Tests.Jpk002
         static readonly Assembly Part = Assembly.Load("jpkvat7m");
 
         // The station's tables for March 2021. A document is (ID, buyer, issue date, type, sale?); a
-        // line is (document, item, VAT rate, quantity, gross unit price); items 1..9 and 40 carry no GTU marker.
+        // line is (document, item, VAT rate or null, quantity, gross unit price); items 1..9 and 40 carry no GTU marker.
         class Station
         {
             public readonly string Dir = Path.Combine(Path.GetTempPath(), "jpk002-" + Guid.NewGuid().ToString("N")) + "/";
@@ -31,9 +31,9 @@ namespace Backend.Tests.Jpk002
                 Docs.Add(new object[] { id, buyer, date, date, "DOK " + id, type, 1, sale ? 1 : 0 });
                 return this;
             }
-            public Station Line(int doc, int item, int rate, decimal qty, decimal price)
+            public Station Line(int doc, int item, int? rate, decimal qty, decimal price)
             {
-                Lines.Add(new object[] { doc, item, rate, (double)qty, (double)price, 1 });
+                Lines.Add(new object[] { doc, item, (object)rate ?? DBNull.Value, (double)qty, (double)price, 1 });
                 return this;
             }
             public void Write()
@@ -214,7 +214,7 @@ namespace Backend.Tests.Jpk002
             var s = new Station()
                 .Doc(2, 1, "2021-03-10", 2).Line(2, 1, 23, 1, 1230.00m)
                 .Doc(5, 3, "2021-03-16", 0, sale: false).Line(5, 1, 23, 1, 123.00m).Line(5, 1, 0, 1, 50.00m)
-                .Doc(6, 3, "2021-03-17", 0, sale: false).Line(6, 1, 0, 1, 80.00m);
+                .Doc(6, 3, "2021-03-17", 0, sale: false).Line(6, 1, 0, 1, 80.00m).Line(6, 1, null, 1, 80.00m);
             s.Write();
             var payable = Generate(s, prior: "7");
             Assert.Equal(0, payable.result);
