@@ -643,6 +643,7 @@ namespace JPKDll
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DefaultValueAttribute("false")]
         public string P_21A {
             get {
                 return this.p_21AField;
@@ -653,6 +654,7 @@ namespace JPKDll
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DefaultValueAttribute("false")]
         public string P_21B {
             get {
                 return this.p_21BField;
@@ -663,6 +665,7 @@ namespace JPKDll
         }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        [System.ComponentModel.DefaultValueAttribute("false")]
         public string P_21C {
             get {
                 return this.p_21CField;

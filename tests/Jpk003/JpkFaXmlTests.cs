@@ -43,6 +43,7 @@ namespace Backend.Tests.Jpk003
             Assert.Equal("PLN", faktura.Element(Tns + "KodWaluty").Value);
             Assert.Equal("PL", faktura.Element(Tns + "P_4A").Value);
             Assert.Null(faktura.Element(Tns + "P_5A"));
+            Assert.Empty(faktura.Elements().Where(e => e.Name.LocalName.StartsWith("P_21") && e.Name.LocalName != "P_21"));
             Assert.Equal("VAT", faktura.Element(Tns + "RodzajFaktury").Value);
 
             Assert.Equal(new[] { "23", "23" }, jpk.Elements(Tns + "FakturaWiersz").Select(w => w.Element(Tns + "P_12").Value));
