@@ -14,7 +14,7 @@
  * the working directory when unset): every completed request is appended to it; when it cannot be
  * written the request stays pending, waiting for it times out and the printer's status reports the
  * paper out. With a debug file set, each request and its result are also logged there.
- * Strings handed to managed code are malloc'ed, since the marshaller frees them.
+ * POS_GetErrorString hands out its own static strings, which the caller must not free.
  */
 #include <errno.h>
 #include <fcntl.h>
@@ -451,11 +451,11 @@ uint32_t POS_DestroyDeviceHandle(struct global *g)
 
 uint32_t POS_GetError(struct local *dev) { return dev ? dev->error : last_error; }
 
-char *POS_GetErrorString(uint32_t code, const char *lang)
+const char *POS_GetErrorString(uint32_t code, const char *lang)
 {
     for (size_t i = 0; i < sizeof messages / sizeof messages[0]; i++)
         if (messages[i].code == code)
-            return strdup(lang && strcmp(lang, "pl") == 0 ? messages[i].pl : messages[i].en);
+            return lang && strcmp(lang, "pl") == 0 ? messages[i].pl : messages[i].en;
     return NULL;
 }
 
@@ -510,9 +510,7 @@ uint32_t POS_PostRequest(struct request *r, uint8_t mode)
         : r->cmd->run(r, p);
     r->state = r->status ? RSTATE_ERRCOMPLETED : RSTATE_COMPLETED;
     if (r->status) {
-        char *text = POS_GetErrorString(r->status, "");
-        fprintf(p, "  ERROR 0x%x %s\n", r->status, text);
-        free(text);
+        fprintf(p, "  ERROR 0x%x %s\n", r->status, POS_GetErrorString(r->status, ""));
     }
     fclose(p);
     debug_log(r->dev->g, "%s: %u\n", r->cmd->name, r->status);

@@ -239,6 +239,7 @@ namespace drabezo
         const uint VELSAVEL_RSTATE_ERRCOMPLETED = VELSAVEL_RSTATE_NEW + 5; /* request completed with error */
 
         /* helper function declarations */
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate void VELSAVEL_CALLBACK_T(uint status);
 
         /* exposed functions */
@@ -363,7 +364,7 @@ namespace drabezo
              A status.
 */
         [DllImport(DLLNAME, CallingConvention = CallingConvention.StdCall)]
-        public static extern UInt32 POS_GetDeviceParam(IntPtr hDevice, UInt32 paramCode, [MarshalAs(UnmanagedType.LPStr)] string paramValue);
+        public static extern UInt32 POS_GetDeviceParam(IntPtr hDevice, UInt32 paramCode, [MarshalAs(UnmanagedType.LPStr)] StringBuilder paramValue);
 
         /* 
            Function: POS_GetError
@@ -387,11 +388,10 @@ namespace drabezo
              code - An error status code.
              lang - An ISO 639-1 language code. If this parameter is empty, the default language is set (English).
            Returns:
-             Error message.
+             Error message: the library's own string, read with Marshal.PtrToStringAnsi and never freed.
 */
         [DllImport(DLLNAME, CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
-        [return: MarshalAs(UnmanagedType.LPStr)]
-        public static extern string POS_GetErrorString(uint code, [MarshalAs(UnmanagedType.LPStr)] string lang);
+        public static extern IntPtr POS_GetErrorString(uint code, [MarshalAs(UnmanagedType.LPStr)] string lang);
 
         /* 
            Function: POS_GetRequestStatus
@@ -816,7 +816,7 @@ namespace drabezo
              A new request handle or NULL if failed.
 */
         [DllImport(DLLNAME, CallingConvention = CallingConvention.StdCall)]
-        public static extern UInt32 POS_RepeatRequest(IntPtr hRequest);
+        public static extern IntPtr POS_RepeatRequest(IntPtr hRequest);
 
         /* 
            Function: POS_AdvProgramImage

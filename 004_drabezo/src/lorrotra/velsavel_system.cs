@@ -86,7 +86,7 @@ namespace lorrotra
             if (status != 0)
             {
                 // The "pl" language tag selects the language of the driver's error description.
-                description = velsavel.POS_GetErrorString(status, "pl");
+                description = Marshal.PtrToStringAnsi(velsavel.POS_GetErrorString(status, "pl"));
 
                 if (description != null)
                     msg = String.Format("Błąd: {0} - {1}\n", status, description);
@@ -617,7 +617,10 @@ namespace lorrotra
                 return PrintStatus(velsavel.POS_GetError(hLocalDevice));
             }
 
-            velsavel.POS_PostRequest(hRequest, 0);
+            status = velsavel.POS_PostRequest(hRequest, 0);
+
+            if (PrintStatus(status) != 0)
+                return status;
 
             status = WaitForCompleted(hRequest, hLocalDevice, 1000);
 
