@@ -5,10 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
-using System.Transactions;
 using System.Xml.Linq;
 using alrovel.ServiceReference1;
 using Newtonsoft.Json;
@@ -35,15 +33,10 @@ namespace Backend.Tests.GusCeidg
             store = address + GusCeidgServer.Program.DataStorePath;
         }
 
-        // Mono's WSHttpBinding opens its channels in a TransactionScope that it completes on close but never disposes,
-        // so the thread keeps it as its ambient transaction, and SQLite refuses to open a connection on that thread
-        // ("The current TransactionScope is already complete"): the thread is handed back without it, for the tests
-        // that run on it next.
         public void Dispose()
         {
             foreach (ServiceHost host in hosts)
                 host.Close();
-            typeof(Transaction).GetField("ambient", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
         [Fact]

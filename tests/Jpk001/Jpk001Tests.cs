@@ -37,6 +37,7 @@ namespace Backend.Tests.Jpk001
             Type sqlite = Type.GetType("Mono.Data.Sqlite.SqliteConnection, Mono.Data.Sqlite, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
             using (IDbConnection connection = (IDbConnection)Activator.CreateInstance(sqlite, "Data Source=" + Path.Combine(bazy, name + ".db")))
             {
+                AmbientTransaction.Clear();
                 connection.Open();
                 using (IDbCommand command = connection.CreateCommand())
                 {

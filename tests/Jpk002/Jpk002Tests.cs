@@ -53,6 +53,7 @@ namespace Backend.Tests.Jpk002
                 Type type = Type.GetType("Mono.Data.Sqlite.SqliteConnection, Mono.Data.Sqlite, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756", true);
                 using (var db = (IDbConnection)Activator.CreateInstance(type, "Data Source=" + Dir + "Bazy/" + name + ".db"))
                 {
+                    AmbientTransaction.Clear();
                     db.Open();
                     int n = columns.Split(',').Length;
                     Run(db, "CREATE TABLE db (" + columns + ")");
@@ -89,6 +90,7 @@ namespace Backend.Tests.Jpk002
             var ui = Thread.CurrentThread.CurrentUICulture;
             try
             {
+                AmbientTransaction.Clear();
                 int result = (int)function.Invoke(null, Arguments(s, subject, office, prior, phone));
                 string file = s.Dir + "2021_3_JPK_VAT-7M.xml";
                 return (result, File.Exists(file) ? XElement.Load(file) : null);
