@@ -118,7 +118,7 @@ namespace JPKDll
         {
             String stawka, nrkontr, adrkontr, dowsp;
             Decimal wartoscbrutto = 0, kwota_vat = 0, kwota_nvat = 0, ilosc = 0, podatek_nalezny = 0;
-            int i, j, stawkav, j5015, j2019, cntc = 0, cnts = 0;
+            int i, j, stawkav, pominiete, j2019, cntc = 0, cnts = 0;
             String Fzapis, sqld, sqls;
             DateTime dataod, datado;
             String Sdataod, Sdatado;
@@ -151,7 +151,7 @@ namespace JPKDll
                 ilosc = 0;
                 stawkav = 0;
                 j2019 = 0;
-                j5015 = 0;
+                pominiete = 0;
                 Fzapis = zapis + dod.Replace(".", "-") + "_" + ddo.Replace(".", "-") + "_JPK_VAT.xml";
                 Sdataod = DateTime.ParseExact(dod, "dd.MM.yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
                 Sdatado = DateTime.ParseExact(ddo, "dd.MM.yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
@@ -457,7 +457,7 @@ namespace JPKDll
                         }
                         else
                         {
-                            j5015++;
+                            pominiete++;
                         }
                     }
                     if (cnts == 1 && (sp.K_15 != 0 || sp.K_19 != 0 || sp.K_17 != 0))
@@ -471,7 +471,7 @@ namespace JPKDll
                     }
                     pJPK.SprzedazWiersz = jpkSprz;
                     JPKSprzedazCtrl spc = new JPKSprzedazCtrl();
-                    spc.LiczbaWierszySprzedazy = (j2019-j5015).ToString();
+                    spc.LiczbaWierszySprzedazy = (j2019-pominiete).ToString();
                     spc.PodatekNalezny = podatek_nalezny;
                     pJPK.SprzedazCtrl = spc;
                     dtSprz.Dispose();
@@ -495,7 +495,7 @@ namespace JPKDll
                     }
                 }
                 podatek_nalezny = 0;
-                j5015 = 0;
+                pominiete = 0;
                 // Pobranie danych o fakturach zakupu
                 sqld = "SELECT d.ID, d.ID_odbiorca, d.Data_wystawienia, d.Data_sprzedazy, d.Nr_dokumentu, o.ID, o.Firma, o.NIP, o.Ulica, o.Nr_posesji, o.Nr_lokalu, o.Kod_pocztowy, o.Miasto FROM dokument.db d, odbiorca.db o Where (d.ID_odbiorca = o.ID AND d.Data_sprzedazy >= #" + Sdataod + "# AND d.Data_sprzedazy <= #" + Sdatado + "# AND (d.Sprzedaz = False AND d.D_Aktualny = True)) ORDER BY d.Nr_dokumentu ASC;";
                 sqls = "SELECT ID_dokument, Stawka_VAT, Ilosc, Cena_jednostkowa FROM sprzedaz.db Where S_Aktualny = True;";
@@ -615,12 +615,12 @@ namespace JPKDll
                         }
                         else
                         {
-                            j5015++;
+                            pominiete++;
                         }
                     }
                     pJPK.ZakupWiersz = jpkZak;
                     PurchaseRegisterControl spc = new PurchaseRegisterControl();
-                    spc.LiczbaWierszyZakupow = (i-j5015).ToString();
+                    spc.LiczbaWierszyZakupow = (i-pominiete).ToString();
                     spc.PodatekNaliczony = podatek_nalezny;
                     pJPK.ZakupCtrl = spc;
                     bsz.Dispose();
@@ -672,7 +672,7 @@ namespace JPKDll
         {
             String stawka, nrkontr, adrkontr, dowsp;
             Decimal wartoscbrutto = 0, kwota_vat = 0, kwota_nvat = 0, ilosc = 0, podatek_nalezny = 0;
-            int i, j, stawkav, j5015, cnt = 0;
+            int i, j, stawkav, pominiete, cnt = 0;
             String Fzapis, sqld, sqls;
             DateTime dataod, datado;
             String Sdataod, Sdatado;
@@ -694,7 +694,7 @@ namespace JPKDll
             }
             try
             {
-                j5015 = 0;
+                pominiete = 0;
                 Fzapis = zapis + dod.Replace(".", "-") + "_" + ddo.Replace(".", "-") + "_JPK_VAT_F.xml";
                 Sdataod = DateTime.ParseExact(dod, "dd.MM.yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
                 Sdatado = DateTime.ParseExact(ddo, "dd.MM.yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
@@ -882,12 +882,12 @@ namespace JPKDll
                         }
                         else
                         {
-                            j5015++;
+                            pominiete++;
                         }
                     }
                     pJPK.SprzedazWiersz = jpkSprz;
                     JPKSprzedazCtrl spc = new JPKSprzedazCtrl();
-                    spc.LiczbaWierszySprzedazy = (bsz.Count-j5015).ToString();
+                    spc.LiczbaWierszySprzedazy = (bsz.Count-pominiete).ToString();
                     spc.PodatekNalezny = podatek_nalezny;
                     pJPK.SprzedazCtrl = spc;
                 }
@@ -897,7 +897,7 @@ namespace JPKDll
                     cnt = 0;
                 }
                 podatek_nalezny = 0;
-                j5015 = 0;
+                pominiete = 0;
                 sqld = "SELECT d.ID, d.ID_odbiorca, d.Data_wystawienia, d.Data_sprzedazy, d.Nr_dokumentu, o.ID, o.Firma, o.NIP, o.Ulica, o.Nr_posesji, o.Nr_lokalu, o.Kod_pocztowy, o.Miasto FROM dokument.db d, odbiorca.db o Where (d.ID_odbiorca = o.ID AND d.Data_sprzedazy >= #" + Sdataod + "# AND d.Data_sprzedazy <= #" + Sdatado + "# AND (d.Sprzedaz = False AND d.D_Aktualny = True)) ORDER BY d.Nr_dokumentu ASC;";
                 sqls = "SELECT ID_dokument, Stawka_VAT, Ilosc, Cena_jednostkowa FROM sprzedaz.db Where S_Aktualny = True;";
                 dbcon.Open();
@@ -1013,12 +1013,12 @@ namespace JPKDll
                         }
                         else
                         {
-                            j5015++;
+                            pominiete++;
                         }
                     }
                     pJPK.ZakupWiersz = jpkZak;
                     PurchaseRegisterControl spc = new PurchaseRegisterControl();
-                    spc.LiczbaWierszyZakupow = (i-j5015).ToString();
+                    spc.LiczbaWierszyZakupow = (i-pominiete).ToString();
                     spc.PodatekNaliczony = podatek_nalezny;
                     pJPK.ZakupCtrl = spc;
                     bsz.Dispose();
@@ -1035,8 +1035,8 @@ namespace JPKDll
                     ds.Dispose();
                     if (cnt == 0)
                     {
-                        j5015 = 1;
-                        return j5015;
+                        pominiete = 1;
+                        return pominiete;
                     }
                 }
                 XmlSerializer jpkmy = new XmlSerializer(typeof(JPK));
@@ -1049,14 +1049,14 @@ namespace JPKDll
             catch (OleDbException exp)
             {
                 Log2(exp.Message);
-                j5015 = -1;
-                return j5015;
+                pominiete = -1;
+                return pominiete;
             }
             catch (Exception e)
             {
                 Log2(e.Message);
-                j5015 = -1;
-                return j5015;
+                pominiete = -1;
+                return pominiete;
             }
             return 0;
         }
