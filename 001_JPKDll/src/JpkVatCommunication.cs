@@ -118,7 +118,7 @@ namespace JPKDll
         {
             String stawka, nrkontr, adrkontr, dowsp;
             Decimal wartoscbrutto = 0, kwota_vat = 0, kwota_nvat = 0, ilosc = 0, podatek_nalezny = 0;
-            int i, j, stawkav, pominiete, j2019, cntc = 0, cnts = 0;
+            int i, j, stawkav, pominiete, liczbaWierszy, cntc = 0, cnts = 0;
             String Fzapis, sqld, sqls;
             DateTime dataod, datado;
             String Sdataod, Sdatado;
@@ -150,7 +150,7 @@ namespace JPKDll
                 kwota_nvat = 0;
                 ilosc = 0;
                 stawkav = 0;
-                j2019 = 0;
+                liczbaWierszy = 0;
                 pominiete = 0;
                 Fzapis = zapis + dod.Replace(".", "-") + "_" + ddo.Replace(".", "-") + "_JPK_VAT.xml";
                 Sdataod = DateTime.ParseExact(dod, "dd.MM.yyyy", CultureInfo.InvariantCulture).ToString("yyyy-MM-dd");
@@ -463,15 +463,15 @@ namespace JPKDll
                     if (cnts == 1 && (sp.K_15 != 0 || sp.K_19 != 0 || sp.K_17 != 0))
                     {
                         jpkSprz[i] = sp;
-                        j2019 = bsz.Count + 1;
+                        liczbaWierszy = bsz.Count + 1;
                     }
                     else
                     {
-                        j2019 = bsz.Count;
+                        liczbaWierszy = bsz.Count;
                     }
                     pJPK.SprzedazWiersz = jpkSprz;
                     JPKSprzedazCtrl spc = new JPKSprzedazCtrl();
-                    spc.LiczbaWierszySprzedazy = (j2019-pominiete).ToString();
+                    spc.LiczbaWierszySprzedazy = (liczbaWierszy-pominiete).ToString();
                     spc.PodatekNalezny = podatek_nalezny;
                     pJPK.SprzedazCtrl = spc;
                     dtSprz.Dispose();
@@ -637,8 +637,8 @@ namespace JPKDll
                     ds.Dispose();
                     if (cnts == 0 & cntc == 0)
                     {
-                        j2019 = 1;
-                        return j2019;
+                        liczbaWierszy = 1;
+                        return liczbaWierszy;
                     }
                 }
                 XmlSerializer jpkmy = new XmlSerializer(typeof(JPK));
@@ -653,16 +653,16 @@ namespace JPKDll
                 Log2(exp.Message);
                 Log2(exp.Source);
                 Log2(exp.StackTrace);
-                j2019 = -1;
-                return j2019;
+                liczbaWierszy = -1;
+                return liczbaWierszy;
             }
             catch (Exception e)
             {
                 Log2(e.Message);
                 Log2(e.Source);
                 Log2(e.StackTrace);
-                j2019 = -1;
-                return j2019;
+                liczbaWierszy = -1;
+                return liczbaWierszy;
             }
             return 0;
         }
