@@ -963,8 +963,8 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 deklaracja_szczegoly.P_37 = decimal.Round(k13 + k15 + k17 + k19).ToString();
                 // Tax due is the rounded output tax minus a rounded correction. For example,
                 // output VAT 1 234.49 gives 1 234.
-                decimal punkt39 = decimal.Round(k16 + k18 + k20) - decimal.Round(k42 + k43f);
-                deklaracja_szczegoly.P_38 = punkt39.ToString();
+                decimal punkt38 = decimal.Round(k16 + k18 + k20) - decimal.Round(k42 + k43f);
+                deklaracja_szczegoly.P_38 = punkt38.ToString();
                 deklaracja_szczegoly.P_42 = decimal.Round(k42z).ToString();
                 deklaracja_szczegoly.P_43 = decimal.Round(k43z).ToString();
                 // poprzednia_kwota is written as given and parsed with the pl-PL culture, so it
@@ -980,9 +980,9 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 // and deductions 900 gives 100 carried forward. Nothing is carried when tax is
                 // payable, whatever an earlier call left.
                 doodliczenia = 0;
-                if (poprzednio + odliczenia >= punkt39)
+                if (poprzednio + odliczenia >= punkt38)
                 {
-                    doodliczenia = poprzednio + odliczenia - punkt39;
+                    doodliczenia = poprzednio + odliczenia - punkt38;
                     deklaracja_szczegoly.P_51 = "0";
                     deklaracja_szczegoly.P_53 = doodliczenia.ToString();
                     deklaracja_szczegoly.P_62 = doodliczenia.ToString();
@@ -991,9 +991,9 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 // Otherwise the difference is payable. For example, due 1 000 with carried 200 and
                 // deductions 300 gives 500 in P_51. When both sides are equal, both branches run
                 // and P_51 ends as "0".
-                if (punkt39 >= poprzednio + odliczenia)
+                if (punkt38 >= poprzednio + odliczenia)
                 {
-                    decimal doplata= punkt39 - (odliczenia + poprzednio);
+                    decimal doplata= punkt38 - (odliczenia + poprzednio);
                     deklaracja_szczegoly.P_51 = decimal.Round(doplata).ToString();
                 }
 
