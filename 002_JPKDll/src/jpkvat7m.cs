@@ -807,7 +807,7 @@ Log2(ex.StackTrace);
                     sprz_nav.DataMember = "dok_z";
                     // Sized like the sales array. Purchase documents without VAT leave their slot
                     // null, and the last slot is never filled.
-                    JPKEwidencjaZakupWiersz[] wiersze_sprzedazy = new JPKEwidencjaZakupWiersz[dok_nav.Count + 1];
+                    JPKEwidencjaZakupWiersz[] wiersze_zakupu = new JPKEwidencjaZakupWiersz[dok_nav.Count + 1];
                     dok_nav.MoveFirst();
 
                     for (i = 0; i <= dok_nav.Count - 1; i++)         /* ilość rekordów w tabeli dokumenty */
@@ -892,12 +892,12 @@ Log2(ex.StackTrace);
 
                         if (tmpwiersz.K_42 !=0 || tmpwiersz.K_43 != 0)
                         {
-                            wiersze_sprzedazy[i] = tmpwiersz;
+                            wiersze_zakupu[i] = tmpwiersz;
                         }
                         else { lp_par = lp_par + 1; }
                     }
 
-                    ewidencja_sprzedaz.ZakupWiersz = wiersze_sprzedazy;
+                    ewidencja_sprzedaz.ZakupWiersz = wiersze_zakupu;
                     JPKEwidencjaZakupCtrl ewidencja_z_kontrola = new JPKEwidencjaZakupCtrl();
                     // The number of kept purchase rows is the number of documents minus those
                     // dropped for having no amounts.
