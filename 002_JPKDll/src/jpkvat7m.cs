@@ -132,7 +132,7 @@ namespace JPKDll
             JPK jpkxml = new JPK();
             JPKNaglowek naglowek = new JPKNaglowek();
             TNaglowekCelZlozenia cel = new TNaglowekCelZlozenia();
-            JPKEwidencja ewidencja_sprzedaz = new JPKEwidencja();
+            JPKEwidencja ewidencja = new JPKEwidencja();
 
             /*celzlozenia*/
             cel.Value = Convert.ToSByte(Cel);
@@ -702,11 +702,11 @@ Log2(ex.StackTrace);
                         il_wierszy_ewidencja_s = dok_nav.Count - lp_par;
                     }
 
-                    ewidencja_sprzedaz.SprzedazWiersz = wiersze_sprzedazy;
+                    ewidencja.SprzedazWiersz = wiersze_sprzedazy;
                     JPKEwidencjaSprzedazCtrl ewidencja_s_kontrola = new JPKEwidencjaSprzedazCtrl();
                     ewidencja_s_kontrola.LiczbaWierszySprzedazy = il_wierszy_ewidencja_s.ToString();
                     ewidencja_s_kontrola.PodatekNalezny = podateknalezny;
-                    ewidencja_sprzedaz.SprzedazCtrl = ewidencja_s_kontrola;
+                    ewidencja.SprzedazCtrl = ewidencja_s_kontrola;
 
                     sprzedaz.Dispose();
                     dokumnety.Dispose();
@@ -726,12 +726,12 @@ Log2("Brak faktur sp. w zadanym okresie:" + sdataod + " : " + sdatado);
                         JPKEwidencjaSprzedazWiersz[] wiersze_sprzedazy = new JPKEwidencjaSprzedazWiersz[1];
                         wiersz_sprzedaz.LpSprzedazy = m;
                         wiersze_sprzedazy[0] = wiersz_sprzedaz;
-                        ewidencja_sprzedaz.SprzedazWiersz = wiersze_sprzedazy;
+                        ewidencja.SprzedazWiersz = wiersze_sprzedazy;
 
                         JPKEwidencjaSprzedazCtrl ewidencja_s_kontrola = new JPKEwidencjaSprzedazCtrl();
                         ewidencja_s_kontrola.LiczbaWierszySprzedazy = "1";
                         ewidencja_s_kontrola.PodatekNalezny = podateknalezny;
-                        ewidencja_sprzedaz.SprzedazCtrl = ewidencja_s_kontrola;
+                        ewidencja.SprzedazCtrl = ewidencja_s_kontrola;
 
                         sprzedaz.Dispose();
                         dokumnety.Dispose();
@@ -897,13 +897,13 @@ Log2(ex.StackTrace);
                         else { lp_par = lp_par + 1; }
                     }
 
-                    ewidencja_sprzedaz.ZakupWiersz = wiersze_zakupu;
+                    ewidencja.ZakupWiersz = wiersze_zakupu;
                     JPKEwidencjaZakupCtrl ewidencja_z_kontrola = new JPKEwidencjaZakupCtrl();
                     // The number of kept purchase rows is the number of documents minus those
                     // dropped for having no amounts.
                     ewidencja_z_kontrola.LiczbaWierszyZakupow = (i-lp_par).ToString();
                     ewidencja_z_kontrola.PodatekNaliczony = k43;
-                    ewidencja_sprzedaz.ZakupCtrl = ewidencja_z_kontrola;
+                    ewidencja.ZakupCtrl = ewidencja_z_kontrola;
 
                     dok_nav.Dispose();
                     sprz_nav.Dispose();
@@ -919,7 +919,7 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                     JPKEwidencjaZakupCtrl ewidencja_z_kontrola = new JPKEwidencjaZakupCtrl();
                     ewidencja_z_kontrola.LiczbaWierszyZakupow = "0";
                     ewidencja_z_kontrola.PodatekNaliczony = 0;
-                    ewidencja_sprzedaz.ZakupCtrl = ewidencja_z_kontrola;
+                    ewidencja.ZakupCtrl = ewidencja_z_kontrola;
                     sprzedaz.Dispose();
                     dokumnety.Dispose();
                     myDataSet.Dispose();
@@ -1009,7 +1009,7 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 deklaracjavat.PozycjeSzczegolowe = deklaracja_szczegoly;
 
                 jpkxml.Deklaracja = deklaracjavat;
-                jpkxml.Ewidencja = ewidencja_sprzedaz;
+                jpkxml.Ewidencja = ewidencja;
 
                 /* Tworzenie pliku XML */
                 convertrequest(jpkxml, sPath);
