@@ -89,7 +89,7 @@ namespace JPKDll
             // rows found". They decide which rows go into the sales record and whether any XML is
             // written.
             int stawkavat = 0, il_paragonow = 0, il_faktur = 0, il_wierszy_ewidencja_s = 0;
-            int lp_par = 0, i = 0;
+            int il_pominietych = 0, i = 0;
 
             string NipLocal = "", NipOdbiorcy = "", TypDokumentuFaktura = "";
             string m_format = ci.DateTimeFormat.ShortDatePattern;
@@ -678,13 +678,13 @@ Log2(ex.StackTrace);
                         tmpwiersz.K_36Specified = false;
 
                         // Rows with nothing in the 5%, 8% and 23% fields are dropped and counted
-                        // in lp_par.
+                        // in il_pominietych.
                         if (tmpwiersz.K_15 != 0 || tmpwiersz.K_19 != 0 || tmpwiersz.K_17 != 0)
                         {
 
                             wiersze_sprzedazy[i] = tmpwiersz;
                         }
-                        else { lp_par = lp_par + 1; }
+                        else { il_pominietych = il_pominietych + 1; }
                     }
 
                     // After the loop, i equals dok_nav.Count, which is the spare last slot of the
@@ -695,11 +695,11 @@ Log2(ex.StackTrace);
                         wiersz_sprzedaz.LpSprzedazy = m;
                         wiersze_sprzedazy[i] = wiersz_sprzedaz;
                         // The control count is the number of rows kept, plus the summary row.
-                        il_wierszy_ewidencja_s = dok_nav.Count - lp_par + 1;
+                        il_wierszy_ewidencja_s = dok_nav.Count - il_pominietych + 1;
                     }
                     else
                     {
-                        il_wierszy_ewidencja_s = dok_nav.Count - lp_par;
+                        il_wierszy_ewidencja_s = dok_nav.Count - il_pominietych;
                     }
 
                     ewidencja.SprzedazWiersz = wiersze_sprzedazy;
@@ -763,7 +763,7 @@ Log2(ex.StackTrace);
             {
                 // Totals and the skip counter are reset because the purchase section reuses them.
                 k43 = 0;
-                lp_par = 0;
+                il_pominietych = 0;
 
                 string d_tempsql1 = @"SELECT d.ID, d.ID_odbiorca, d.Data_wystawienia, d.Data_sprzedazy, d.Nr_dokumentu, o.ID, o.Firma, o.NIP, o.Ulica, o.Nr_posesji, o.Nr_lokalu, o.Kod_pocztowy, o.Miasto FROM dokument.db d, odbiorca.db o Where (d.ID_odbiorca = o.ID AND d.Data_wystawienia >= @sdataod AND d.Data_wystawienia <= @stadado AND (d.Sprzedaz = False AND d.D_Aktualny = True)) ORDER BY d.Nr_dokumentu ASC;";
                 // Purchase lines come from the same line table as sales. The relation keeps only
@@ -894,14 +894,14 @@ Log2(ex.StackTrace);
                         {
                             wiersze_zakupu[i] = tmpwiersz;
                         }
-                        else { lp_par = lp_par + 1; }
+                        else { il_pominietych = il_pominietych + 1; }
                     }
 
                     ewidencja.ZakupWiersz = wiersze_zakupu;
                     JPKEwidencjaZakupCtrl ewidencja_z_kontrola = new JPKEwidencjaZakupCtrl();
                     // The number of kept purchase rows is the number of documents minus those
                     // dropped for having no amounts.
-                    ewidencja_z_kontrola.LiczbaWierszyZakupow = (i-lp_par).ToString();
+                    ewidencja_z_kontrola.LiczbaWierszyZakupow = (i-il_pominietych).ToString();
                     ewidencja_z_kontrola.PodatekNaliczony = k43;
                     ewidencja.ZakupCtrl = ewidencja_z_kontrola;
 
