@@ -280,7 +280,7 @@ namespace JPKDll
                             // rate value, including zero, is taxed as a flat 2% in K_13.
                             if (new string[] { "5", "7", "8", "22", "23" }.Contains(stawka))
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
                                 cena = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Cena_jednostkowa"]);
@@ -291,7 +291,7 @@ namespace JPKDll
                                 // 12.30·100/123 = 10.00. Each value is rounded on its own, so net
                                 // plus VAT can be 0.01 off the gross amount.
                                 kwotavatsuma = Math.Round(cena * ilosc * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round((cena * ilosc) * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round((cena * ilosc) * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
                                 podateknalezny = podateknalezny + kwotavatsuma;
 
@@ -301,42 +301,42 @@ namespace JPKDll
                                 // rates 23 and 8 in the same fields.
                                 if (stawkavat == 23 || stawkavat == 22)
                                 {
-                                    wiersz_sprzedaz.K_19 = wiersz_sprzedaz.K_19 + wartobrutlocalsuma;
+                                    wiersz_sprzedaz.K_19 = wiersz_sprzedaz.K_19 + wartoscnetto;
                                     wiersz_sprzedaz.K_20 = wiersz_sprzedaz.K_20 + kwotavatsuma;
 
-                                    k19 = k19 + wartobrutlocalsuma;
+                                    k19 = k19 + wartoscnetto;
                                     k20 = k20 + kwotavatsuma;
 
-                                    wartobrutlocalsuma = 0;
+                                    wartoscnetto = 0;
                                     kwotavatsuma = 0;
                                 }
                                 if (stawkavat == 7 || stawkavat == 8)
                                 {
 
-                                    wiersz_sprzedaz.K_17 = wiersz_sprzedaz.K_17 + wartobrutlocalsuma;
+                                    wiersz_sprzedaz.K_17 = wiersz_sprzedaz.K_17 + wartoscnetto;
                                     wiersz_sprzedaz.K_18 = wiersz_sprzedaz.K_18 + kwotavatsuma;
 
-                                    k17 = k17 + wartobrutlocalsuma;
+                                    k17 = k17 + wartoscnetto;
                                     k18 = k18 + kwotavatsuma;
 
-                                    wartobrutlocalsuma = 0;
+                                    wartoscnetto = 0;
                                     kwotavatsuma = 0;
                                 }
                                 if (stawkavat == 5)
                                 {
-                                    wiersz_sprzedaz.K_15 = wiersz_sprzedaz.K_15 + wartobrutlocalsuma;
+                                    wiersz_sprzedaz.K_15 = wiersz_sprzedaz.K_15 + wartoscnetto;
                                     wiersz_sprzedaz.K_16 = wiersz_sprzedaz.K_16 + kwotavatsuma;
 
-                                    k15 = k15 + wartobrutlocalsuma;
+                                    k15 = k15 + wartoscnetto;
                                     k16 = k16 + kwotavatsuma;
 
-                                    wartobrutlocalsuma = 0;
+                                    wartoscnetto = 0;
                                     kwotavatsuma = 0;
                                 }
                             }
                             else
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0;
                                 stawkavat = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
@@ -344,14 +344,14 @@ namespace JPKDll
                                 stawkavat = 0;
 
                                 // A flat 2% of the gross value, e.g. 3 × 50.00 gives 3.00 in K_13.
-                                wartobrutlocalsuma = Math.Round(cena * ilosc * 0.02M, 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(cena * ilosc * 0.02M, 2, MidpointRounding.AwayFromZero);
 
                                 wiersz_sprzedaz.K_13Specified = true;
-                                wiersz_sprzedaz.K_13 = wiersz_sprzedaz.K_13 + wartobrutlocalsuma;
+                                wiersz_sprzedaz.K_13 = wiersz_sprzedaz.K_13 + wartoscnetto;
                                 /* zerowanie */
-                                k13 = k13 + wartobrutlocalsuma;
+                                k13 = k13 + wartoscnetto;
                                 k14 = 0;
-                                wartobrutlocalsuma = 0;
+                                wartoscnetto = 0;
                                 ilosc = 0; cena = 0;
                             }
 
@@ -583,7 +583,7 @@ Log2(ex.StackTrace);
                             //testowanie warunku stawki vat
                             if (new string[] { "5", "7", "8", "22", "23" }.Contains(stawka))
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
                                 stawkavat = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
@@ -610,44 +610,44 @@ Log2(ex.StackTrace);
                                 // 108.00 at 8% gives VAT 8.00 and net 100.00. The holders for
                                 // other rates are zero, so their blocks add nothing.
                                 kwotavatsuma = Math.Round(k38 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round(k38 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(k38 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
                    
-                                tmpwiersz.K_17 = tmpwiersz.K_17 + wartobrutlocalsuma;
+                                tmpwiersz.K_17 = tmpwiersz.K_17 + wartoscnetto;
                                 tmpwiersz.K_18 = tmpwiersz.K_18 + kwotavatsuma;
 
                                 // Document type "1" is only marked FP on the row. Its amounts stay
                                 // out of the declaration totals and out of PodatekNalezny. Other
                                 // types add to both.
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k17 = k17 + wartobrutlocalsuma; k18 = k18 + kwotavatsuma; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k17 = k17 + wartoscnetto; k18 = k18 + kwotavatsuma; }
 
-                                wartobrutlocalsuma = 0; kwotavatsuma = 0;
+                                wartoscnetto = 0; kwotavatsuma = 0;
 
                                 kwotavatsuma = Math.Round(k38f * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round(k38f * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(k38f * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
-                                tmpwiersz.K_15 = tmpwiersz.K_15 + wartobrutlocalsuma;
+                                tmpwiersz.K_15 = tmpwiersz.K_15 + wartoscnetto;
                                 tmpwiersz.K_16 = tmpwiersz.K_16 + kwotavatsuma;
 
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k15 = k15 + wartobrutlocalsuma; k16 = k16 + kwotavatsuma; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k15 = k15 + wartoscnetto; k16 = k16 + kwotavatsuma; }
                                 
-                                wartobrutlocalsuma = 0; kwotavatsuma = 0;
+                                wartoscnetto = 0; kwotavatsuma = 0;
 
                                 kwotavatsuma = Math.Round(k38p * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round(k38p * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(k38p * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
-                                tmpwiersz.K_19 = tmpwiersz.K_19 + wartobrutlocalsuma;
+                                tmpwiersz.K_19 = tmpwiersz.K_19 + wartoscnetto;
                                 tmpwiersz.K_20 = tmpwiersz.K_20 + kwotavatsuma;
 
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k19 = k19 + wartobrutlocalsuma; k20 = k20 + kwotavatsuma; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k19 = k19 + wartoscnetto; k20 = k20 + kwotavatsuma; }
 
                                 // Resets everything, so each line is converted on its own and not
                                 // carried into the next.
-                                ilosc = 0; cena = 0; stawkavat = 0; wartobrutlocalsuma = 0; kwotavatsuma = 0; k38p = 0; k38 = 0; k38f = 0;
+                                ilosc = 0; cena = 0; stawkavat = 0; wartoscnetto = 0; kwotavatsuma = 0; k38p = 0; k38 = 0; k38f = 0;
 
                             }
                             else
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
                                 stawkavat = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
@@ -657,14 +657,14 @@ Log2(ex.StackTrace);
 
                                 // The flat 2% here works the same way as in the receipt section,
                                 // based on the current line only because k39 is reset below.
-                                wartobrutlocalsuma = Math.Round(k39 * 0.02M, 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(k39 * 0.02M, 2, MidpointRounding.AwayFromZero);
 
                                 tmpwiersz.K_13Specified = true;
-                                tmpwiersz.K_13 = tmpwiersz.K_13 + wartobrutlocalsuma;
+                                tmpwiersz.K_13 = tmpwiersz.K_13 + wartoscnetto;
 
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k13 = k13 + wartobrutlocalsuma; k14 = 0; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k13 = k13 + wartoscnetto; k14 = 0; }
 
-                                ilosc = 0; stawkavat = 0; cena = 0; wartobrutlocalsuma = 0; k39 = 0;
+                                ilosc = 0; stawkavat = 0; cena = 0; wartoscnetto = 0; k39 = 0;
                             }
                         }
 
@@ -856,7 +856,7 @@ Log2(ex.StackTrace);
                             /* przejdź do pierwszego rekordu i zmień je, to samo zrób z każdym rekordem w detialu dokumentu */
                             sprz_nav.Position = l;
 
-                            decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                            decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
 
                             string stawka= ((DataRowView)sprz_nav.Current).Row["Stawka_VAT"].ToString();
 
@@ -868,15 +868,15 @@ Log2(ex.StackTrace);
 
 
                             kwotavatsuma = Math.Round(cena * ilosc * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                            wartobrutlocalsuma = Math.Round(cena * ilosc * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                            wartoscnetto = Math.Round(cena * ilosc * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
         
                             // Only lines with non-zero VAT go into K_42/K_43 and into the
                             // deduction totals.
                             if (kwotavatsuma != 0)
                             {
-                                tmpwiersz.K_42 = tmpwiersz.K_42 + wartobrutlocalsuma;
+                                tmpwiersz.K_42 = tmpwiersz.K_42 + wartoscnetto;
                                 tmpwiersz.K_43 = tmpwiersz.K_43 + kwotavatsuma;
-                                k42z = k42z + wartobrutlocalsuma;
+                                k42z = k42z + wartoscnetto;
                                 k43z = k43z + kwotavatsuma;
                             }
 
