@@ -76,13 +76,13 @@ namespace JPKDll
             // Running totals for the declaration fields P_13 to P_20 and the purchase fields. They
             // add up every document of the period, unlike the per-row K_ fields of each record.
             decimal k13 = 0, k14 = 0, k15 = 0, k16 = 0, k17 = 0, k18 = 0, k19 = 0, k20 = 0;
-            decimal k38 = 0, k42 = 0, k43 = 0, k43f = 0;
-            decimal k42z = 0, k43z = 0,k39=0, k48 = 0;
-            decimal k38p = 0;
+            decimal brutto8 = 0, k42 = 0, k43 = 0, k43f = 0;
+            decimal k42z = 0, k43z = 0,bruttoinne=0, k48 = 0;
+            decimal brutto23 = 0;
             decimal k44 = 0;
             decimal k45 = 0;
             decimal k46 = 0, k47 = 0, k49 = 0;
-            decimal k38f = 0;
+            decimal brutto5 = 0;
             decimal podateknalezny = 0;
 
             // il_paragonow and il_faktur act as 0/1 flags for "receipt row built" and "invoice
@@ -595,22 +595,22 @@ Log2(ex.StackTrace);
                                 // this line's rate is non-zero when the blocks below convert them.
                                 if (stawkavat == 23 || stawkavat == 22)
                                 {
-                                    k38p = k38p + (ilosc * cena);
+                                    brutto23 = brutto23 + (ilosc * cena);
                                 }
                                 if (stawkavat == 5)
                                 {
-                                    k38f = k38f + (ilosc * cena);
+                                    brutto5 = brutto5 + (ilosc * cena);
                                 }
                                 if (stawkavat == 7 || stawkavat == 8)
                                 {
-                                    k38 = k38 + (ilosc * cena);
+                                    brutto8 = brutto8 + (ilosc * cena);
                                 }
 
-                                // Converts using the current line's rate. For example, k38 =
+                                // Converts using the current line's rate. For example, brutto8 =
                                 // 108.00 at 8% gives VAT 8.00 and net 100.00. The holders for
                                 // other rates are zero, so their blocks add nothing.
-                                kwotavatsuma = Math.Round(k38 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartoscnetto = Math.Round(k38 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                kwotavatsuma = Math.Round(brutto8 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(brutto8 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
                    
                                 tmpwiersz.K_17 = tmpwiersz.K_17 + wartoscnetto;
                                 tmpwiersz.K_18 = tmpwiersz.K_18 + kwotavatsuma;
@@ -622,8 +622,8 @@ Log2(ex.StackTrace);
 
                                 wartoscnetto = 0; kwotavatsuma = 0;
 
-                                kwotavatsuma = Math.Round(k38f * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartoscnetto = Math.Round(k38f * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                kwotavatsuma = Math.Round(brutto5 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(brutto5 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
                                 tmpwiersz.K_15 = tmpwiersz.K_15 + wartoscnetto;
                                 tmpwiersz.K_16 = tmpwiersz.K_16 + kwotavatsuma;
@@ -632,8 +632,8 @@ Log2(ex.StackTrace);
                                 
                                 wartoscnetto = 0; kwotavatsuma = 0;
 
-                                kwotavatsuma = Math.Round(k38p * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartoscnetto = Math.Round(k38p * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                kwotavatsuma = Math.Round(brutto23 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(brutto23 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
                                 tmpwiersz.K_19 = tmpwiersz.K_19 + wartoscnetto;
                                 tmpwiersz.K_20 = tmpwiersz.K_20 + kwotavatsuma;
@@ -642,7 +642,7 @@ Log2(ex.StackTrace);
 
                                 // Resets everything, so each line is converted on its own and not
                                 // carried into the next.
-                                ilosc = 0; cena = 0; stawkavat = 0; wartoscnetto = 0; kwotavatsuma = 0; k38p = 0; k38 = 0; k38f = 0;
+                                ilosc = 0; cena = 0; stawkavat = 0; wartoscnetto = 0; kwotavatsuma = 0; brutto23 = 0; brutto8 = 0; brutto5 = 0;
 
                             }
                             else
@@ -653,18 +653,18 @@ Log2(ex.StackTrace);
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
                                 cena = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Cena_jednostkowa"]);
 
-                                k39 = k39 + (ilosc * cena);
+                                bruttoinne = bruttoinne + (ilosc * cena);
 
                                 // The flat 2% here works the same way as in the receipt section,
-                                // based on the current line only because k39 is reset below.
-                                wartoscnetto = Math.Round(k39 * 0.02M, 2, MidpointRounding.AwayFromZero);
+                                // based on the current line only because bruttoinne is reset below.
+                                wartoscnetto = Math.Round(bruttoinne * 0.02M, 2, MidpointRounding.AwayFromZero);
 
                                 tmpwiersz.K_13Specified = true;
                                 tmpwiersz.K_13 = tmpwiersz.K_13 + wartoscnetto;
 
                                 if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k13 = k13 + wartoscnetto; k14 = 0; }
 
-                                ilosc = 0; stawkavat = 0; cena = 0; wartoscnetto = 0; k39 = 0;
+                                ilosc = 0; stawkavat = 0; cena = 0; wartoscnetto = 0; bruttoinne = 0;
                             }
                         }
 
