@@ -1737,7 +1737,7 @@ Log2(ex.Message);
          
             // PersistKeySet keeps the imported private key in the key store after the certificate
             // object is gone.
-            X509Certificate2 xades = new X509Certificate2(CertUser, pass, X509KeyStorageFlags.PersistKeySet);
+            X509Certificate2 certyfikat = new X509Certificate2(CertUser, pass, X509KeyStorageFlags.PersistKeySet);
 
             // Create a Transform Chain
             XmlDsigEnvelopedSignatureTransform env = new XmlDsigEnvelopedSignatureTransform(); // may not be used here..
@@ -1746,7 +1746,7 @@ Log2(ex.Message);
 
             // The cast needs an RSA key that the .NET Framework exposes as
             // RSACryptoServiceProvider. Any other key type throws here.
-            RSACryptoServiceProvider rsaPrivateKey = (RSACryptoServiceProvider)xades.PrivateKey;
+            RSACryptoServiceProvider rsaPrivateKey = (RSACryptoServiceProvider)certyfikat.PrivateKey;
 
             XmlDocument doc = new XmlDocument();
             doc.PreserveWhitespace = false;
@@ -1768,29 +1768,29 @@ Log2(ex.Message);
             signedXml.AddReference(reference);
 
 
-            if (xades != null)
+            if (certyfikat != null)
             {
                 signedXml.SigningKey = rsaPrivateKey;
                 KeyInfo keyInfo = new KeyInfo();
-                keyInfo.AddClause(new KeyInfoX509Data(xades));
+                keyInfo.AddClause(new KeyInfoX509Data(certyfikat));
                 // KeyInfo carries both the certificate and the raw RSA public key.
                 keyInfo.AddClause(new RSAKeyValue(rsaPrivateKey));
                 signedXml.KeyInfo = keyInfo;
                 // The signature Id comes from the certificate serial number, and the qualifying
                 // properties point to it through Target.
-                signedXml.Signature.Id = "id-" + xades.GetSerialNumberString();
+                signedXml.Signature.Id = "id-" + certyfikat.GetSerialNumberString();
 
 
                 XadesObject xadesObject = new XadesObject();
                 xadesObject.Id = "objectId";
 
                 Cert cert = new Cert();
-                cert.IssuerSerial.X509IssuerName = xades.IssuerName.Name;
-                cert.IssuerSerial.X509SerialNumber = xades.SerialNumber;
+                cert.IssuerSerial.X509IssuerName = certyfikat.IssuerName.Name;
+                cert.IssuerSerial.X509SerialNumber = certyfikat.SerialNumber;
                 SHA1 sha1 = new SHA1CryptoServiceProvider();
                 // The signing certificate is identified by its issuer, its serial number and a
                 // SHA-1 digest of the DER bytes.
-                cert.CertDigest.DigestValue = sha1.ComputeHash(xades.RawData);
+                cert.CertDigest.DigestValue = sha1.ComputeHash(certyfikat.RawData);
                 cert.CertDigest.DigestMethod.Algorithm = "http://www.w3.org/2000/09/xmldsig#sha1";
 
                 xadesObject.QualifyingProperties.Target = "#" + signedXml.Signature.Id;
