@@ -1577,8 +1577,8 @@ Log2("Wyjątek: " + ex.StackTrace);
             InitResultSub initdata = Newtonsoft.Json.JsonConvert.DeserializeObject<InitResultSub>(respons);
             refnr = initdata.RefNr;
             blobname = initdata.RTUFL[0].BlobName;
-            Uri ktory = new Uri(initdata.RTUFL[0].Url);
-            var par = ktory.Query.Split('?');
+            Uri uploadUri = new Uri(initdata.RTUFL[0].Url);
+            var par = uploadUri.Query.Split('?');
             var url = initdata.RTUFL[0].Url.Replace(par[1], "").Replace("?", "");
 
 Log2("Próba wysłania pliku do MF");
