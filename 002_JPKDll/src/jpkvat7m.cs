@@ -1604,19 +1604,19 @@ Log2(e.Message);
         {
             // The FinishUpload body is built by hand from the values saved by PUTData. The
             // reference number and the blob name must not contain quotes.
-            string refnrnaszuka = "{\"ReferenceNumber\":\"" + refnr + "\",\"AzureBlobNameList\":[\"" + blobname + "\"]}";
+            string requestJson = "{\"ReferenceNumber\":\"" + refnr + "\",\"AzureBlobNameList\":[\"" + blobname + "\"]}";
 
             var client = new RestClient(destinationUrl);
             var request = new RestRequest(Method.POST);
             request.RequestFormat = DataFormat.Json;
-            request.AddParameter("application/json", refnrnaszuka, ParameterType.RequestBody);
+            request.AddParameter("application/json", requestJson, ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
             /**/
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 if (response.StatusCode == HttpStatusCode.BadRequest)
                 {
-                    resp400Sub dd = Newtonsoft.Json.JsonConvert.DeserializeObject<resp400Sub>(response.Content);
+                    resp400Sub exception = Newtonsoft.Json.JsonConvert.DeserializeObject<resp400Sub>(response.Content);
 Log2("Status błąd 400: " + response.ErrorMessage);
                     return "400";
                 }
