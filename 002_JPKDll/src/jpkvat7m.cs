@@ -76,20 +76,20 @@ namespace JPKDll
             // Running totals for the declaration fields P_13 to P_20 and the purchase fields. They
             // add up every document of the period, unlike the per-row K_ fields of each record.
             decimal k13 = 0, k14 = 0, k15 = 0, k16 = 0, k17 = 0, k18 = 0, k19 = 0, k20 = 0;
-            decimal k38 = 0, k42 = 0, k43 = 0, k43f = 0;
-            decimal k42z = 0, k43z = 0,k39=0, k48 = 0;
-            decimal k38p = 0;
+            decimal brutto8 = 0, k42 = 0, k43 = 0, k43f = 0;
+            decimal k42z = 0, k43z = 0,bruttoinne=0, k48 = 0;
+            decimal brutto23 = 0;
             decimal k44 = 0;
             decimal k45 = 0;
             decimal k46 = 0, k47 = 0, k49 = 0;
-            decimal k38f = 0;
+            decimal brutto5 = 0;
             decimal podateknalezny = 0;
 
             // il_paragonow and il_faktur act as 0/1 flags for "receipt row built" and "invoice
             // rows found". They decide which rows go into the sales record and whether any XML is
             // written.
             int stawkavat = 0, il_paragonow = 0, il_faktur = 0, il_wierszy_ewidencja_s = 0;
-            int lp_par = 0, i = 0;
+            int il_pominietych = 0, i = 0;
 
             string NipLocal = "", NipOdbiorcy = "", TypDokumentuFaktura = "";
             string m_format = ci.DateTimeFormat.ShortDatePattern;
@@ -132,7 +132,7 @@ namespace JPKDll
             JPK jpkxml = new JPK();
             JPKNaglowek naglowek = new JPKNaglowek();
             TNaglowekCelZlozenia cel = new TNaglowekCelZlozenia();
-            JPKEwidencja ewidencja_sprzedaz = new JPKEwidencja();
+            JPKEwidencja ewidencja = new JPKEwidencja();
 
             /*celzlozenia*/
             cel.Value = Convert.ToSByte(Cel);
@@ -280,7 +280,7 @@ namespace JPKDll
                             // rate value, including zero, is taxed as a flat 2% in K_13.
                             if (new string[] { "5", "7", "8", "22", "23" }.Contains(stawka))
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
                                 cena = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Cena_jednostkowa"]);
@@ -291,7 +291,7 @@ namespace JPKDll
                                 // 12.30·100/123 = 10.00. Each value is rounded on its own, so net
                                 // plus VAT can be 0.01 off the gross amount.
                                 kwotavatsuma = Math.Round(cena * ilosc * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round((cena * ilosc) * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round((cena * ilosc) * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
                                 podateknalezny = podateknalezny + kwotavatsuma;
 
@@ -301,42 +301,42 @@ namespace JPKDll
                                 // rates 23 and 8 in the same fields.
                                 if (stawkavat == 23 || stawkavat == 22)
                                 {
-                                    wiersz_sprzedaz.K_19 = wiersz_sprzedaz.K_19 + wartobrutlocalsuma;
+                                    wiersz_sprzedaz.K_19 = wiersz_sprzedaz.K_19 + wartoscnetto;
                                     wiersz_sprzedaz.K_20 = wiersz_sprzedaz.K_20 + kwotavatsuma;
 
-                                    k19 = k19 + wartobrutlocalsuma;
+                                    k19 = k19 + wartoscnetto;
                                     k20 = k20 + kwotavatsuma;
 
-                                    wartobrutlocalsuma = 0;
+                                    wartoscnetto = 0;
                                     kwotavatsuma = 0;
                                 }
                                 if (stawkavat == 7 || stawkavat == 8)
                                 {
 
-                                    wiersz_sprzedaz.K_17 = wiersz_sprzedaz.K_17 + wartobrutlocalsuma;
+                                    wiersz_sprzedaz.K_17 = wiersz_sprzedaz.K_17 + wartoscnetto;
                                     wiersz_sprzedaz.K_18 = wiersz_sprzedaz.K_18 + kwotavatsuma;
 
-                                    k17 = k17 + wartobrutlocalsuma;
+                                    k17 = k17 + wartoscnetto;
                                     k18 = k18 + kwotavatsuma;
 
-                                    wartobrutlocalsuma = 0;
+                                    wartoscnetto = 0;
                                     kwotavatsuma = 0;
                                 }
                                 if (stawkavat == 5)
                                 {
-                                    wiersz_sprzedaz.K_15 = wiersz_sprzedaz.K_15 + wartobrutlocalsuma;
+                                    wiersz_sprzedaz.K_15 = wiersz_sprzedaz.K_15 + wartoscnetto;
                                     wiersz_sprzedaz.K_16 = wiersz_sprzedaz.K_16 + kwotavatsuma;
 
-                                    k15 = k15 + wartobrutlocalsuma;
+                                    k15 = k15 + wartoscnetto;
                                     k16 = k16 + kwotavatsuma;
 
-                                    wartobrutlocalsuma = 0;
+                                    wartoscnetto = 0;
                                     kwotavatsuma = 0;
                                 }
                             }
                             else
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0;
                                 stawkavat = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
@@ -344,14 +344,14 @@ namespace JPKDll
                                 stawkavat = 0;
 
                                 // A flat 2% of the gross value, e.g. 3 × 50.00 gives 3.00 in K_13.
-                                wartobrutlocalsuma = Math.Round(cena * ilosc * 0.02M, 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(cena * ilosc * 0.02M, 2, MidpointRounding.AwayFromZero);
 
                                 wiersz_sprzedaz.K_13Specified = true;
-                                wiersz_sprzedaz.K_13 = wiersz_sprzedaz.K_13 + wartobrutlocalsuma;
+                                wiersz_sprzedaz.K_13 = wiersz_sprzedaz.K_13 + wartoscnetto;
                                 /* zerowanie */
-                                k13 = k13 + wartobrutlocalsuma;
+                                k13 = k13 + wartoscnetto;
                                 k14 = 0;
-                                wartobrutlocalsuma = 0;
+                                wartoscnetto = 0;
                                 ilosc = 0; cena = 0;
                             }
 
@@ -583,7 +583,7 @@ Log2(ex.StackTrace);
                             //testowanie warunku stawki vat
                             if (new string[] { "5", "7", "8", "22", "23" }.Contains(stawka))
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
                                 stawkavat = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
@@ -595,76 +595,76 @@ Log2(ex.StackTrace);
                                 // this line's rate is non-zero when the blocks below convert them.
                                 if (stawkavat == 23 || stawkavat == 22)
                                 {
-                                    k38p = k38p + (ilosc * cena);
+                                    brutto23 = brutto23 + (ilosc * cena);
                                 }
                                 if (stawkavat == 5)
                                 {
-                                    k38f = k38f + (ilosc * cena);
+                                    brutto5 = brutto5 + (ilosc * cena);
                                 }
                                 if (stawkavat == 7 || stawkavat == 8)
                                 {
-                                    k38 = k38 + (ilosc * cena);
+                                    brutto8 = brutto8 + (ilosc * cena);
                                 }
 
-                                // Converts using the current line's rate. For example, k38 =
+                                // Converts using the current line's rate. For example, brutto8 =
                                 // 108.00 at 8% gives VAT 8.00 and net 100.00. The holders for
                                 // other rates are zero, so their blocks add nothing.
-                                kwotavatsuma = Math.Round(k38 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round(k38 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                kwotavatsuma = Math.Round(brutto8 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(brutto8 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
                    
-                                tmpwiersz.K_17 = tmpwiersz.K_17 + wartobrutlocalsuma;
+                                tmpwiersz.K_17 = tmpwiersz.K_17 + wartoscnetto;
                                 tmpwiersz.K_18 = tmpwiersz.K_18 + kwotavatsuma;
 
                                 // Document type "1" is only marked FP on the row. Its amounts stay
                                 // out of the declaration totals and out of PodatekNalezny. Other
                                 // types add to both.
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k17 = k17 + wartobrutlocalsuma; k18 = k18 + kwotavatsuma; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k17 = k17 + wartoscnetto; k18 = k18 + kwotavatsuma; }
 
-                                wartobrutlocalsuma = 0; kwotavatsuma = 0;
+                                wartoscnetto = 0; kwotavatsuma = 0;
 
-                                kwotavatsuma = Math.Round(k38f * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round(k38f * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                kwotavatsuma = Math.Round(brutto5 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(brutto5 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
-                                tmpwiersz.K_15 = tmpwiersz.K_15 + wartobrutlocalsuma;
+                                tmpwiersz.K_15 = tmpwiersz.K_15 + wartoscnetto;
                                 tmpwiersz.K_16 = tmpwiersz.K_16 + kwotavatsuma;
 
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k15 = k15 + wartobrutlocalsuma; k16 = k16 + kwotavatsuma; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k15 = k15 + wartoscnetto; k16 = k16 + kwotavatsuma; }
                                 
-                                wartobrutlocalsuma = 0; kwotavatsuma = 0;
+                                wartoscnetto = 0; kwotavatsuma = 0;
 
-                                kwotavatsuma = Math.Round(k38p * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                                wartobrutlocalsuma = Math.Round(k38p * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                kwotavatsuma = Math.Round(brutto23 * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                                wartoscnetto = Math.Round(brutto23 * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
 
-                                tmpwiersz.K_19 = tmpwiersz.K_19 + wartobrutlocalsuma;
+                                tmpwiersz.K_19 = tmpwiersz.K_19 + wartoscnetto;
                                 tmpwiersz.K_20 = tmpwiersz.K_20 + kwotavatsuma;
 
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k19 = k19 + wartobrutlocalsuma; k20 = k20 + kwotavatsuma; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k19 = k19 + wartoscnetto; k20 = k20 + kwotavatsuma; }
 
                                 // Resets everything, so each line is converted on its own and not
                                 // carried into the next.
-                                ilosc = 0; cena = 0; stawkavat = 0; wartobrutlocalsuma = 0; kwotavatsuma = 0; k38p = 0; k38 = 0; k38f = 0;
+                                ilosc = 0; cena = 0; stawkavat = 0; wartoscnetto = 0; kwotavatsuma = 0; brutto23 = 0; brutto8 = 0; brutto5 = 0;
 
                             }
                             else
                             {
-                                decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                                decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
                                 stawkavat = 0;
 
                                 ilosc = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Ilosc"]);
                                 cena = Convert.ToDecimal(((DataRowView)sprz_nav.Current).Row["Cena_jednostkowa"]);
 
-                                k39 = k39 + (ilosc * cena);
+                                bruttoinne = bruttoinne + (ilosc * cena);
 
                                 // The flat 2% here works the same way as in the receipt section,
-                                // based on the current line only because k39 is reset below.
-                                wartobrutlocalsuma = Math.Round(k39 * 0.02M, 2, MidpointRounding.AwayFromZero);
+                                // based on the current line only because bruttoinne is reset below.
+                                wartoscnetto = Math.Round(bruttoinne * 0.02M, 2, MidpointRounding.AwayFromZero);
 
                                 tmpwiersz.K_13Specified = true;
-                                tmpwiersz.K_13 = tmpwiersz.K_13 + wartobrutlocalsuma;
+                                tmpwiersz.K_13 = tmpwiersz.K_13 + wartoscnetto;
 
-                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k13 = k13 + wartobrutlocalsuma; k14 = 0; }
+                                if (TypDokumentuFaktura == "1") { tmpwiersz.TypDokumentuSpecified = true; tmpwiersz.TypDokumentu = TDowoduSprzedazy.FP; } else { podateknalezny = podateknalezny + kwotavatsuma; k13 = k13 + wartoscnetto; k14 = 0; }
 
-                                ilosc = 0; stawkavat = 0; cena = 0; wartobrutlocalsuma = 0; k39 = 0;
+                                ilosc = 0; stawkavat = 0; cena = 0; wartoscnetto = 0; bruttoinne = 0;
                             }
                         }
 
@@ -678,13 +678,13 @@ Log2(ex.StackTrace);
                         tmpwiersz.K_36Specified = false;
 
                         // Rows with nothing in the 5%, 8% and 23% fields are dropped and counted
-                        // in lp_par.
+                        // in il_pominietych.
                         if (tmpwiersz.K_15 != 0 || tmpwiersz.K_19 != 0 || tmpwiersz.K_17 != 0)
                         {
 
                             wiersze_sprzedazy[i] = tmpwiersz;
                         }
-                        else { lp_par = lp_par + 1; }
+                        else { il_pominietych = il_pominietych + 1; }
                     }
 
                     // After the loop, i equals dok_nav.Count, which is the spare last slot of the
@@ -695,18 +695,18 @@ Log2(ex.StackTrace);
                         wiersz_sprzedaz.LpSprzedazy = m;
                         wiersze_sprzedazy[i] = wiersz_sprzedaz;
                         // The control count is the number of rows kept, plus the summary row.
-                        il_wierszy_ewidencja_s = dok_nav.Count - lp_par + 1;
+                        il_wierszy_ewidencja_s = dok_nav.Count - il_pominietych + 1;
                     }
                     else
                     {
-                        il_wierszy_ewidencja_s = dok_nav.Count - lp_par;
+                        il_wierszy_ewidencja_s = dok_nav.Count - il_pominietych;
                     }
 
-                    ewidencja_sprzedaz.SprzedazWiersz = wiersze_sprzedazy;
+                    ewidencja.SprzedazWiersz = wiersze_sprzedazy;
                     JPKEwidencjaSprzedazCtrl ewidencja_s_kontrola = new JPKEwidencjaSprzedazCtrl();
                     ewidencja_s_kontrola.LiczbaWierszySprzedazy = il_wierszy_ewidencja_s.ToString();
                     ewidencja_s_kontrola.PodatekNalezny = podateknalezny;
-                    ewidencja_sprzedaz.SprzedazCtrl = ewidencja_s_kontrola;
+                    ewidencja.SprzedazCtrl = ewidencja_s_kontrola;
 
                     sprzedaz.Dispose();
                     dokumnety.Dispose();
@@ -726,12 +726,12 @@ Log2("Brak faktur sp. w zadanym okresie:" + sdataod + " : " + sdatado);
                         JPKEwidencjaSprzedazWiersz[] wiersze_sprzedazy = new JPKEwidencjaSprzedazWiersz[1];
                         wiersz_sprzedaz.LpSprzedazy = m;
                         wiersze_sprzedazy[0] = wiersz_sprzedaz;
-                        ewidencja_sprzedaz.SprzedazWiersz = wiersze_sprzedazy;
+                        ewidencja.SprzedazWiersz = wiersze_sprzedazy;
 
                         JPKEwidencjaSprzedazCtrl ewidencja_s_kontrola = new JPKEwidencjaSprzedazCtrl();
                         ewidencja_s_kontrola.LiczbaWierszySprzedazy = "1";
                         ewidencja_s_kontrola.PodatekNalezny = podateknalezny;
-                        ewidencja_sprzedaz.SprzedazCtrl = ewidencja_s_kontrola;
+                        ewidencja.SprzedazCtrl = ewidencja_s_kontrola;
 
                         sprzedaz.Dispose();
                         dokumnety.Dispose();
@@ -763,7 +763,7 @@ Log2(ex.StackTrace);
             {
                 // Totals and the skip counter are reset because the purchase section reuses them.
                 k43 = 0;
-                lp_par = 0;
+                il_pominietych = 0;
 
                 string d_tempsql1 = @"SELECT d.ID, d.ID_odbiorca, d.Data_wystawienia, d.Data_sprzedazy, d.Nr_dokumentu, o.ID, o.Firma, o.NIP, o.Ulica, o.Nr_posesji, o.Nr_lokalu, o.Kod_pocztowy, o.Miasto FROM dokument.db d, odbiorca.db o Where (d.ID_odbiorca = o.ID AND d.Data_wystawienia >= @sdataod AND d.Data_wystawienia <= @stadado AND (d.Sprzedaz = False AND d.D_Aktualny = True)) ORDER BY d.Nr_dokumentu ASC;";
                 // Purchase lines come from the same line table as sales. The relation keeps only
@@ -807,7 +807,7 @@ Log2(ex.StackTrace);
                     sprz_nav.DataMember = "dok_z";
                     // Sized like the sales array. Purchase documents without VAT leave their slot
                     // null, and the last slot is never filled.
-                    JPKEwidencjaZakupWiersz[] wiersze_sprzedazy = new JPKEwidencjaZakupWiersz[dok_nav.Count + 1];
+                    JPKEwidencjaZakupWiersz[] wiersze_zakupu = new JPKEwidencjaZakupWiersz[dok_nav.Count + 1];
                     dok_nav.MoveFirst();
 
                     for (i = 0; i <= dok_nav.Count - 1; i++)         /* ilość rekordów w tabeli dokumenty */
@@ -856,7 +856,7 @@ Log2(ex.StackTrace);
                             /* przejdź do pierwszego rekordu i zmień je, to samo zrób z każdym rekordem w detialu dokumentu */
                             sprz_nav.Position = l;
 
-                            decimal ilosc = 0, cena = 0, wartobrutlocalsuma = 0, kwotavatsuma = 0;
+                            decimal ilosc = 0, cena = 0, wartoscnetto = 0, kwotavatsuma = 0;
 
                             string stawka= ((DataRowView)sprz_nav.Current).Row["Stawka_VAT"].ToString();
 
@@ -868,15 +868,15 @@ Log2(ex.StackTrace);
 
 
                             kwotavatsuma = Math.Round(cena * ilosc * stawkavat / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
-                            wartobrutlocalsuma = Math.Round(cena * ilosc * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
+                            wartoscnetto = Math.Round(cena * ilosc * 100 / (100 + stawkavat), 2, MidpointRounding.AwayFromZero);
         
                             // Only lines with non-zero VAT go into K_42/K_43 and into the
                             // deduction totals.
                             if (kwotavatsuma != 0)
                             {
-                                tmpwiersz.K_42 = tmpwiersz.K_42 + wartobrutlocalsuma;
+                                tmpwiersz.K_42 = tmpwiersz.K_42 + wartoscnetto;
                                 tmpwiersz.K_43 = tmpwiersz.K_43 + kwotavatsuma;
-                                k42z = k42z + wartobrutlocalsuma;
+                                k42z = k42z + wartoscnetto;
                                 k43z = k43z + kwotavatsuma;
                             }
 
@@ -892,18 +892,18 @@ Log2(ex.StackTrace);
 
                         if (tmpwiersz.K_42 !=0 || tmpwiersz.K_43 != 0)
                         {
-                            wiersze_sprzedazy[i] = tmpwiersz;
+                            wiersze_zakupu[i] = tmpwiersz;
                         }
-                        else { lp_par = lp_par + 1; }
+                        else { il_pominietych = il_pominietych + 1; }
                     }
 
-                    ewidencja_sprzedaz.ZakupWiersz = wiersze_sprzedazy;
+                    ewidencja.ZakupWiersz = wiersze_zakupu;
                     JPKEwidencjaZakupCtrl ewidencja_z_kontrola = new JPKEwidencjaZakupCtrl();
                     // The number of kept purchase rows is the number of documents minus those
                     // dropped for having no amounts.
-                    ewidencja_z_kontrola.LiczbaWierszyZakupow = (i-lp_par).ToString();
+                    ewidencja_z_kontrola.LiczbaWierszyZakupow = (i-il_pominietych).ToString();
                     ewidencja_z_kontrola.PodatekNaliczony = k43;
-                    ewidencja_sprzedaz.ZakupCtrl = ewidencja_z_kontrola;
+                    ewidencja.ZakupCtrl = ewidencja_z_kontrola;
 
                     dok_nav.Dispose();
                     sprz_nav.Dispose();
@@ -919,7 +919,7 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                     JPKEwidencjaZakupCtrl ewidencja_z_kontrola = new JPKEwidencjaZakupCtrl();
                     ewidencja_z_kontrola.LiczbaWierszyZakupow = "0";
                     ewidencja_z_kontrola.PodatekNaliczony = 0;
-                    ewidencja_sprzedaz.ZakupCtrl = ewidencja_z_kontrola;
+                    ewidencja.ZakupCtrl = ewidencja_z_kontrola;
                     sprzedaz.Dispose();
                     dokumnety.Dispose();
                     myDataSet.Dispose();
@@ -963,8 +963,8 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 deklaracja_szczegoly.P_37 = decimal.Round(k13 + k15 + k17 + k19).ToString();
                 // Tax due is the rounded output tax minus a rounded correction. For example,
                 // output VAT 1 234.49 gives 1 234.
-                decimal punkt39 = decimal.Round(k16 + k18 + k20) - decimal.Round(k42 + k43f);
-                deklaracja_szczegoly.P_38 = punkt39.ToString();
+                decimal punkt38 = decimal.Round(k16 + k18 + k20) - decimal.Round(k42 + k43f);
+                deklaracja_szczegoly.P_38 = punkt38.ToString();
                 deklaracja_szczegoly.P_42 = decimal.Round(k42z).ToString();
                 deklaracja_szczegoly.P_43 = decimal.Round(k43z).ToString();
                 // poprzednia_kwota is written as given and parsed with the pl-PL culture, so it
@@ -980,9 +980,9 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 // and deductions 900 gives 100 carried forward. Nothing is carried when tax is
                 // payable, whatever an earlier call left.
                 doodliczenia = 0;
-                if (poprzednio + odliczenia >= punkt39)
+                if (poprzednio + odliczenia >= punkt38)
                 {
-                    doodliczenia = poprzednio + odliczenia - punkt39;
+                    doodliczenia = poprzednio + odliczenia - punkt38;
                     deklaracja_szczegoly.P_51 = "0";
                     deklaracja_szczegoly.P_53 = doodliczenia.ToString();
                     deklaracja_szczegoly.P_62 = doodliczenia.ToString();
@@ -991,9 +991,9 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 // Otherwise the difference is payable. For example, due 1 000 with carried 200 and
                 // deductions 300 gives 500 in P_51. When both sides are equal, both branches run
                 // and P_51 ends as "0".
-                if (punkt39 >= poprzednio + odliczenia)
+                if (punkt38 >= poprzednio + odliczenia)
                 {
-                    decimal doplata= punkt39 - (odliczenia + poprzednio);
+                    decimal doplata= punkt38 - (odliczenia + poprzednio);
                     deklaracja_szczegoly.P_51 = decimal.Round(doplata).ToString();
                 }
 
@@ -1009,7 +1009,7 @@ Log2("Brak dok. zakupu w zadanym okresie:" + sdataod + " : " + sdatado);
                 deklaracjavat.PozycjeSzczegolowe = deklaracja_szczegoly;
 
                 jpkxml.Deklaracja = deklaracjavat;
-                jpkxml.Ewidencja = ewidencja_sprzedaz;
+                jpkxml.Ewidencja = ewidencja;
 
                 /* Tworzenie pliku XML */
                 convertrequest(jpkxml, sPath);
@@ -1577,8 +1577,8 @@ Log2("Wyjątek: " + ex.StackTrace);
             InitResultSub initdata = Newtonsoft.Json.JsonConvert.DeserializeObject<InitResultSub>(respons);
             refnr = initdata.RefNr;
             blobname = initdata.RTUFL[0].BlobName;
-            Uri ktory = new Uri(initdata.RTUFL[0].Url);
-            var par = ktory.Query.Split('?');
+            Uri uploadUri = new Uri(initdata.RTUFL[0].Url);
+            var par = uploadUri.Query.Split('?');
             var url = initdata.RTUFL[0].Url.Replace(par[1], "").Replace("?", "");
 
 Log2("Próba wysłania pliku do MF");
@@ -1604,19 +1604,19 @@ Log2(e.Message);
         {
             // The FinishUpload body is built by hand from the values saved by PUTData. The
             // reference number and the blob name must not contain quotes.
-            string refnrnaszuka = "{\"ReferenceNumber\":\"" + refnr + "\",\"AzureBlobNameList\":[\"" + blobname + "\"]}";
+            string requestJson = "{\"ReferenceNumber\":\"" + refnr + "\",\"AzureBlobNameList\":[\"" + blobname + "\"]}";
 
             var client = new RestClient(destinationUrl);
             var request = new RestRequest(Method.POST);
             request.RequestFormat = DataFormat.Json;
-            request.AddParameter("application/json", refnrnaszuka, ParameterType.RequestBody);
+            request.AddParameter("application/json", requestJson, ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
             /**/
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 if (response.StatusCode == HttpStatusCode.BadRequest)
                 {
-                    resp400Sub dd = Newtonsoft.Json.JsonConvert.DeserializeObject<resp400Sub>(response.Content);
+                    resp400Sub exception = Newtonsoft.Json.JsonConvert.DeserializeObject<resp400Sub>(response.Content);
 Log2("Status błąd 400: " + response.ErrorMessage);
                     return "400";
                 }
@@ -1737,7 +1737,7 @@ Log2(ex.Message);
          
             // PersistKeySet keeps the imported private key in the key store after the certificate
             // object is gone.
-            X509Certificate2 xades = new X509Certificate2(CertUser, pass, X509KeyStorageFlags.PersistKeySet);
+            X509Certificate2 certyfikat = new X509Certificate2(CertUser, pass, X509KeyStorageFlags.PersistKeySet);
 
             // Create a Transform Chain
             XmlDsigEnvelopedSignatureTransform env = new XmlDsigEnvelopedSignatureTransform(); // may not be used here..
@@ -1746,7 +1746,7 @@ Log2(ex.Message);
 
             // The cast needs an RSA key that the .NET Framework exposes as
             // RSACryptoServiceProvider. Any other key type throws here.
-            RSACryptoServiceProvider rsaPrivateKey = (RSACryptoServiceProvider)xades.PrivateKey;
+            RSACryptoServiceProvider rsaPrivateKey = (RSACryptoServiceProvider)certyfikat.PrivateKey;
 
             XmlDocument doc = new XmlDocument();
             doc.PreserveWhitespace = false;
@@ -1768,29 +1768,29 @@ Log2(ex.Message);
             signedXml.AddReference(reference);
 
 
-            if (xades != null)
+            if (certyfikat != null)
             {
                 signedXml.SigningKey = rsaPrivateKey;
                 KeyInfo keyInfo = new KeyInfo();
-                keyInfo.AddClause(new KeyInfoX509Data(xades));
+                keyInfo.AddClause(new KeyInfoX509Data(certyfikat));
                 // KeyInfo carries both the certificate and the raw RSA public key.
                 keyInfo.AddClause(new RSAKeyValue(rsaPrivateKey));
                 signedXml.KeyInfo = keyInfo;
                 // The signature Id comes from the certificate serial number, and the qualifying
                 // properties point to it through Target.
-                signedXml.Signature.Id = "id-" + xades.GetSerialNumberString();
+                signedXml.Signature.Id = "id-" + certyfikat.GetSerialNumberString();
 
 
                 XadesObject xadesObject = new XadesObject();
                 xadesObject.Id = "objectId";
 
                 Cert cert = new Cert();
-                cert.IssuerSerial.X509IssuerName = xades.IssuerName.Name;
-                cert.IssuerSerial.X509SerialNumber = xades.SerialNumber;
+                cert.IssuerSerial.X509IssuerName = certyfikat.IssuerName.Name;
+                cert.IssuerSerial.X509SerialNumber = certyfikat.SerialNumber;
                 SHA1 sha1 = new SHA1CryptoServiceProvider();
                 // The signing certificate is identified by its issuer, its serial number and a
                 // SHA-1 digest of the DER bytes.
-                cert.CertDigest.DigestValue = sha1.ComputeHash(xades.RawData);
+                cert.CertDigest.DigestValue = sha1.ComputeHash(certyfikat.RawData);
                 cert.CertDigest.DigestMethod.Algorithm = "http://www.w3.org/2000/09/xmldsig#sha1";
 
                 xadesObject.QualifyingProperties.Target = "#" + signedXml.Signature.Id;
