@@ -111,7 +111,7 @@ namespace lorrotra
                 return 0;
             // Only this one wait result goes on to the printer-status query below. Every other
             // nonzero result is reported directly.
-            if (velsavelStatus != 65539u)
+            if (velsavelStatus != velsavel.VELSAVEL_STATUS_TIMEOUT)
                 return PrintStatus(velsavelStatus);
 
             int status_one = 0;
