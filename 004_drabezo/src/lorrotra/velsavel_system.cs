@@ -136,7 +136,7 @@ namespace lorrotra
                 velsavel.POS_SetDebugFileName(hDevice, pliklogu);
                 // The device parameter id selects which setting the port name is stored in. setLAN
                 // uses different ids for the address and the port.
-                velsavel.POS_SetDeviceParam(hDevice, 131073u, port);
+                velsavel.POS_SetDeviceParam(hDevice, velsavel.VELSAVEL_DEV_PARAM_COMSETTINGS, port);
                 hLocalDevice = velsavel.POS_OpenDevice(hDevice);
             }
             catch (Exception e)
@@ -167,8 +167,8 @@ namespace lorrotra
                 hDevice = velsavel.POS_CreateDeviceHandle(3u);
                 velsavel.POS_SetDebugLevel(hDevice, uint.MaxValue);
                 velsavel.POS_SetDebugFileName(hDevice, pliklogu);
-                velsavel.POS_SetDeviceParam(hDevice, 131077u, IP);
-                velsavel.POS_SetDeviceParam(hDevice, 131078u, IPPORT);
+                velsavel.POS_SetDeviceParam(hDevice, velsavel.VELSAVEL_DEV_PARAM_IP, IP);
+                velsavel.POS_SetDeviceParam(hDevice, velsavel.VELSAVEL_DEV_PARAM_IPPORT, IPPORT);
                 hLocalDevice = velsavel.POS_OpenDevice(hDevice);
             }
             catch (Exception e)
