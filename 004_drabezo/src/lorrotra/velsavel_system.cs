@@ -130,7 +130,7 @@ namespace lorrotra
             {
                 // Connection type 1 is used for the serial link, and 3 for the network link in
                 // setLAN.
-                hDevice = velsavel.POS_CreateDeviceHandle(1u);
+                hDevice = velsavel.POS_CreateDeviceHandle(velsavel.VELSAVEL_INTERFACE_RS232);
                 // uint.MaxValue turns on every debug level, so the log file receives all traffic.
                 velsavel.POS_SetDebugLevel(hDevice, uint.MaxValue);
                 velsavel.POS_SetDebugFileName(hDevice, pliklogu);
@@ -164,7 +164,7 @@ namespace lorrotra
             LAN = true;
             try
             {
-                hDevice = velsavel.POS_CreateDeviceHandle(3u);
+                hDevice = velsavel.POS_CreateDeviceHandle(velsavel.VELSAVEL_INTERFACE_ETH);
                 velsavel.POS_SetDebugLevel(hDevice, uint.MaxValue);
                 velsavel.POS_SetDebugFileName(hDevice, pliklogu);
                 velsavel.POS_SetDeviceParam(hDevice, velsavel.VELSAVEL_DEV_PARAM_IP, IP);
