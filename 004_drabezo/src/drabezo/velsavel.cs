@@ -117,7 +117,7 @@ namespace drabezo
         /// Socket open errors occupy 0x30..0x40 in a contiguous run, so "open failed over the
         /// network" can be tested as a range check on these 17 values.
         /// </summary>
-        public const uint VELSAVEL_STATUS_COULDNOTOPEN_WSAEuintR = 0x00000030; /* error opening - WSAEINTR */
+        public const uint VELSAVEL_STATUS_COULDNOTOPEN_WSAEINTR = 0x00000030; /* error opening - WSAEINTR */
         public const uint VELSAVEL_STATUS_COULDNOTOPEN_WSAEACCES = 0x00000031; /* error opening - WSAEACCES */
         public const uint VELSAVEL_STATUS_COULDNOTOPEN_WSAEINPROGRESS = 0x00000032; /* error opening - WSAEINPROGRESS */
         public const uint VELSAVEL_STATUS_COULDNOTOPEN_WSAEDESTADDRREQ = 0x00000033; /* error opening - WSAEDESTADDRREQ */
