@@ -114,12 +114,12 @@ namespace lorrotra
             if (velsavelStatus != velsavel.VELSAVEL_STATUS_TIMEOUT)
                 return PrintStatus(velsavelStatus);
 
-            int status_one = 0;
-            int status_two = 0;
+            int globalStatus = 0;
+            int printerStatus = 0;
 
             // The '1' selector and the two zero-initialised ints are passed straight to the
             // driver. Their values here are not read back afterwards.
-            return PrintStatus(velsavel.POS_GetPrnDeviceStatus(hLocalDevice, '1', status_one, status_two));
+            return PrintStatus(velsavel.POS_GetPrnDeviceStatus(hLocalDevice, '1', globalStatus, printerStatus));
         }
 
         [DllExport(CallingConvention = CallingConvention.Cdecl)]
