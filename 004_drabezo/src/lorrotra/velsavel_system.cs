@@ -111,15 +111,15 @@ namespace lorrotra
                 return 0;
             // Only this one wait result goes on to the printer-status query below. Every other
             // nonzero result is reported directly.
-            if (velsavelStatus != 65539u)
+            if (velsavelStatus != velsavel.VELSAVEL_STATUS_TIMEOUT)
                 return PrintStatus(velsavelStatus);
 
-            int status_one = 0;
-            int status_two = 0;
+            int globalStatus = 0;
+            int printerStatus = 0;
 
             // The '1' selector and the two zero-initialised ints are passed straight to the
             // driver. Their values here are not read back afterwards.
-            return PrintStatus(velsavel.POS_GetPrnDeviceStatus(hLocalDevice, '1', status_one, status_two));
+            return PrintStatus(velsavel.POS_GetPrnDeviceStatus(hLocalDevice, '1', globalStatus, printerStatus));
         }
 
         [DllExport(CallingConvention = CallingConvention.Cdecl)]
@@ -130,13 +130,13 @@ namespace lorrotra
             {
                 // Connection type 1 is used for the serial link, and 3 for the network link in
                 // setLAN.
-                hDevice = velsavel.POS_CreateDeviceHandle(1u);
+                hDevice = velsavel.POS_CreateDeviceHandle(velsavel.VELSAVEL_INTERFACE_RS232);
                 // uint.MaxValue turns on every debug level, so the log file receives all traffic.
                 velsavel.POS_SetDebugLevel(hDevice, uint.MaxValue);
                 velsavel.POS_SetDebugFileName(hDevice, pliklogu);
                 // The device parameter id selects which setting the port name is stored in. setLAN
                 // uses different ids for the address and the port.
-                velsavel.POS_SetDeviceParam(hDevice, 131073u, port);
+                velsavel.POS_SetDeviceParam(hDevice, velsavel.VELSAVEL_DEV_PARAM_COMSETTINGS, port);
                 hLocalDevice = velsavel.POS_OpenDevice(hDevice);
             }
             catch (Exception e)
@@ -164,11 +164,11 @@ namespace lorrotra
             LAN = true;
             try
             {
-                hDevice = velsavel.POS_CreateDeviceHandle(3u);
+                hDevice = velsavel.POS_CreateDeviceHandle(velsavel.VELSAVEL_INTERFACE_ETH);
                 velsavel.POS_SetDebugLevel(hDevice, uint.MaxValue);
                 velsavel.POS_SetDebugFileName(hDevice, pliklogu);
-                velsavel.POS_SetDeviceParam(hDevice, 131077u, IP);
-                velsavel.POS_SetDeviceParam(hDevice, 131078u, IPPORT);
+                velsavel.POS_SetDeviceParam(hDevice, velsavel.VELSAVEL_DEV_PARAM_IP, IP);
+                velsavel.POS_SetDeviceParam(hDevice, velsavel.VELSAVEL_DEV_PARAM_IPPORT, IPPORT);
                 hLocalDevice = velsavel.POS_OpenDevice(hDevice);
             }
             catch (Exception e)
