@@ -1,6 +1,5 @@
 using Cyrerio;
 using cyrerio;
-using pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01;
 using DateTimeNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.DateTimeNiezg;
 using Diagnosta = cyrerio.Diagnosta;
 using IdentyfikatorSystemowyNiezg = pl.gov.coi.cepik.api.ws.cyrerio._2011._10._01.IdentyfikatorSystemowyNiezg;

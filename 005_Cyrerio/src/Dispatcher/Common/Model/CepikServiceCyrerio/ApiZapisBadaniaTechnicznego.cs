@@ -1,6 +1,5 @@
 using Cyrerio;
 using CyrerioApi;
-using cyrerio;
 using Diagnosta = cyrerio.Diagnosta;
 namespace Dispatcher.Common.Model.CepikServiceCyrerio
 {
