@@ -637,8 +637,7 @@ namespace JPKDll
                     ds.Dispose();
                     if (cnts == 0 & cntc == 0)
                     {
-                        liczbaWierszy = 1;
-                        return liczbaWierszy;
+                        return 1;
                     }
                 }
                 XmlSerializer jpkmy = new XmlSerializer(typeof(JPK));
@@ -653,16 +652,14 @@ namespace JPKDll
                 Log2(exp.Message);
                 Log2(exp.Source);
                 Log2(exp.StackTrace);
-                liczbaWierszy = -1;
-                return liczbaWierszy;
+                return -1;
             }
             catch (Exception e)
             {
                 Log2(e.Message);
                 Log2(e.Source);
                 Log2(e.StackTrace);
-                liczbaWierszy = -1;
-                return liczbaWierszy;
+                return -1;
             }
             return 0;
         }
@@ -1035,8 +1032,7 @@ namespace JPKDll
                     ds.Dispose();
                     if (cnt == 0)
                     {
-                        pominiete = 1;
-                        return pominiete;
+                        return 1;
                     }
                 }
                 XmlSerializer jpkmy = new XmlSerializer(typeof(JPK));
@@ -1049,14 +1045,12 @@ namespace JPKDll
             catch (OleDbException exp)
             {
                 Log2(exp.Message);
-                pominiete = -1;
-                return pominiete;
+                return -1;
             }
             catch (Exception e)
             {
                 Log2(e.Message);
-                pominiete = -1;
-                return pominiete;
+                return -1;
             }
             return 0;
         }
